@@ -1,0 +1,917 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+using TalneZa;
+public sealed partial class TalneZaSerializer : TypeModel
+{
+
+    /// <summary>
+    /// Fills a RoleBase from the reader, or merges into the one passed in. Fields absent from the
+    /// stream keep their current values. The result is never null: an empty message still yields a
+    /// new instance.
+    /// </summary>
+    private static TalneZa.RoleBase Read(TalneZa.RoleBase value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
+        // ends the loop. Fields may arrive in any order and may repeat, in which case the last
+        // value wins.
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    // The instance is created only when the first field arrives, so a caller that
+                    // passes an existing object has it filled in place. NoteObject registers the
+                    // new object with the reader before any field is set.
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    // A null result leaves the previous name untouched instead of clearing it, so
+                    // merging into an existing instance keeps its value.
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.avatar = s;
+                    }
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.name = s;
+                    }
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    // The hint must match the zigzag encoding the writer uses for this field.
+                    // Without it a negative value would be decoded as a large positive one or a
+                    // different number.
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.physical = i;
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.charm = i;
+                    break;
+                }
+                case 5: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.gem = i;
+                    break;
+                }
+                case 6: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.gold = i;
+                    break;
+                }
+                case 7: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.coin = i;
+                    break;
+                }
+                case 8: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.apartLevel = i;
+                    break;
+                }
+                case 9: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.offTime = i;
+                    break;
+                }
+                case 10: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        // passward arrives as field 10 and is stored as it stands.
+                        value.passward = s;
+                    }
+                    break;
+                }
+                // Field numbers this reader does not know are kept on the object rather than
+                // dropped, so writing it again reproduces them.
+                default: {
+                    if (value == null) {
+                        global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        // Reached only when the stream held no fields at all. Callers can rely on a non-null
+        // return.
+        if (value == null) {
+            global::TalneZa.RoleBase instance = new global::TalneZa.RoleBase();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapKnapsack. Fields 1 to 4 are always written, even when zero, while 5 and 6 are
+    /// written only when non-zero.
+    /// </summary>
+    private static void Write(TalneZa.MapKnapsack obj, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance throws here instead of being written
+        // without its extra members.
+        if (obj.GetType() != typeof(global::TalneZa.MapKnapsack))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapsack), obj.GetType());
+        }
+        {
+            int num0 = obj.id;
+            // SignedVariant is zigzag encoding, so small negative ids stay short. For example, -1
+            // goes out as 1 and 1 goes out as 2.
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num0, dest);
+            int num1 = obj.itemId;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num1, dest);
+            int num2 = obj.coordinate;
+            // coordinate is the one field sent as a plain varint. A negative value therefore takes
+            // the full ten bytes. The reader's case 3 gives no hint, which matches this encoding.
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num2, dest);
+            int num3 = obj.shape;
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num3, dest);
+            int num4 = obj.num;
+            // Zero is skipped. A reader that finds field 5 absent leaves num as it was, which is 0
+            // for a freshly created instance, so zero still comes back as zero.
+            if (num4 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, dest);
+                ProtoWriter.WriteInt32(num4, dest);
+            }
+            int num5 = obj.type;
+            if (num5 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, dest);
+                ProtoWriter.WriteInt32(num5, dest);
+            }
+            // Unknown fields kept from an earlier read are written last, after all known fields.
+            ProtoWriter.AppendExtensionData(obj, dest);
+        }
+    }
+
+
+    /// <summary>
+    /// Reads one MapKnapsack. The rules are the same as for RoleBase: lazy creation, absent fields
+    /// unchanged, and a non-null result.
+    /// </summary>
+    private static TalneZa.MapKnapsack Read(TalneZa.MapKnapsack value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.id = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.itemId = i;
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    // No hint, because the writer sends coordinate as a plain varint rather than
+                    // zigzag.
+                    int i = source.ReadInt32();
+                    value.coordinate = i;
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.shape = i;
+                    break;
+                }
+                case 5: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.num = i;
+                    break;
+                }
+                case 6: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.type = i;
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapKnapsack instance = new global::TalneZa.MapKnapsack();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes an EventInfo. Both fields are always written, including zeros.
+    /// </summary>
+    private static void Write(TalneZa.EventInfo obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.EventInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventInfo), obj.GetType());
+        }
+        {
+            int num0 = obj.id;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num0, dest);
+            int num1 = obj.times;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
+        }
+    }
+
+
+    /// <summary>
+    /// Reads one EventInfo. Absent fields keep their values and unknown fields are kept.
+    /// </summary>
+    private static TalneZa.EventInfo Read(TalneZa.EventInfo value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.EventInfo instance = new global::TalneZa.EventInfo();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.id = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.EventInfo instance = new global::TalneZa.EventInfo();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.times = i;
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.EventInfo instance = new global::TalneZa.EventInfo();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.EventInfo instance = new global::TalneZa.EventInfo();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a ServerLoginResponse. Each sub-message is length-prefixed between a
+    /// StartSubItem/EndSubItem pair, and the token from each start must be passed to the matching
+    /// end in order.
+    /// </summary>
+    private static void Write(TalneZa.ServerLoginResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.ServerLoginResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerLoginResponse), obj.GetType());
+        }
+        {
+            global::TalneZa.RoleBase vr0x = obj.roleBase;
+            // A null roleBase writes nothing for field 1. On reading, the roleBase then stays as
+            // it was.
+            if (vr0x != null) {
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                SubItemToken token0 = ProtoWriter.StartSubItem(vr0x, dest);
+                Write(vr0x, dest);
+                ProtoWriter.EndSubItem(token0, dest);
+            }
+        }
+        {
+            var list = (obj.mapknaList as List<global::TalneZa.MapKnapsack>);
+            if (list != null) {
+                var tmp1 = list as List<global::TalneZa.MapKnapsack>;
+                // Each list item gets its own field header and length prefix, so the list is not
+                // packed. An empty list writes nothing, and the reader cannot tell an empty list
+                // from an absent one.
+                foreach(var item in tmp1) {
+                    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token1, dest);
+                }
+            }
+        }
+        {
+            var list = (obj.furknaList as List<global::TalneZa.MapKnapsack>);
+            if (list != null) {
+                var tmp1 = list as List<global::TalneZa.MapKnapsack>;
+                foreach(var item in tmp1) {
+                    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token1, dest);
+                }
+            }
+        }
+        {
+            List<global::TalneZa.EventInfo> vr4x = obj.eventList;
+            if (vr4x != null) {
+                foreach(var vr5x in vr4x) {
+                    ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                    SubItemToken token2 = ProtoWriter.StartSubItem(vr5x, dest);
+                    Write(vr5x, dest);
+                    ProtoWriter.EndSubItem(token2, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a ServerLoginResponse. Lists are read item by item, and consecutive entries with the
+    /// same field number are taken in one pass.
+    /// </summary>
+    private static TalneZa.ServerLoginResponse Read(TalneZa.ServerLoginResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.ServerLoginResponse instance = new global::TalneZa.ServerLoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    // The existing roleBase is passed in, so a repeated field 1 merges into the
+                    // same object instead of replacing it.
+                    global::TalneZa.RoleBase vr0x = value.roleBase;
+                    SubItemToken token0 = ProtoReader.StartSubItem(source);
+                    global::TalneZa.RoleBase vr1x = Read(vr0x, source);
+                    ProtoReader.EndSubItem(token0, source);
+                    // Read never returns null, so this assignment always happens.
+                    if (vr1x != null) {
+                        value.roleBase = vr1x;
+                    }
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.ServerLoginResponse instance = new global::TalneZa.ServerLoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    {
+                        List<global::TalneZa.MapKnapsack> vr2x_single = (value.mapknaList as List<global::TalneZa.MapKnapsack>);
+                        if (vr2x_single == null) {
+                            vr2x_single = new List<global::TalneZa.MapKnapsack>();
+                        }
+                        // The number of the field being read is remembered so the loop can keep
+                        // consuming items only while the next header carries the same number.
+                        int num2 = source.FieldNumber;
+                        do {
+                            {
+                                List<global::TalneZa.MapKnapsack> colvr0x = vr2x_single;
+                                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                                // Each item is read into a fresh object, passing null, so items
+                                // never merge into one another.
+                                global::TalneZa.MapKnapsack vr3x = Read((global::TalneZa.MapKnapsack)null, source);
+                                ProtoReader.EndSubItem(token1, source);
+                                colvr0x.Add(vr3x);
+                            }
+                        } while (source.TryReadFieldHeader(num2));
+                    }
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.ServerLoginResponse instance = new global::TalneZa.ServerLoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    {
+                        List<global::TalneZa.MapKnapsack> vr2x_single = (value.furknaList as List<global::TalneZa.MapKnapsack>);
+                        if (vr2x_single == null) {
+                            vr2x_single = new List<global::TalneZa.MapKnapsack>();
+                        }
+                        int num2 = source.FieldNumber;
+                        do {
+                            {
+                                List<global::TalneZa.MapKnapsack> colvr0x = vr2x_single;
+                                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                                global::TalneZa.MapKnapsack vr3x = Read((global::TalneZa.MapKnapsack)null, source);
+                                ProtoReader.EndSubItem(token1, source);
+                                colvr0x.Add(vr3x);
+                            }
+                        } while (source.TryReadFieldHeader(num2));
+                    }
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.ServerLoginResponse instance = new global::TalneZa.ServerLoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<global::TalneZa.EventInfo> vr4x = value.eventList;
+                    if (vr4x == null) {
+                        vr4x = new List<global::TalneZa.EventInfo>();
+                    }
+                    int num2 = source.FieldNumber;
+                    do {
+                        {
+                            List<global::TalneZa.EventInfo> colvr0x = vr4x;
+                            SubItemToken token0 = ProtoReader.StartSubItem(source);
+                            global::TalneZa.EventInfo vr5x = Read((global::TalneZa.EventInfo)null, source);
+                            ProtoReader.EndSubItem(token0, source);
+                            colvr0x.Add(vr5x);
+                        }
+                    } while (source.TryReadFieldHeader(num2));
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.ServerLoginResponse instance = new global::TalneZa.ServerLoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.ServerLoginResponse instance = new global::TalneZa.ServerLoginResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a LoginResponse. userId is always written, while the role and the lists are written
+    /// only when non-null.
+    /// </summary>
+    private static void Write(TalneZa.LoginResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.LoginResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.LoginResponse), obj.GetType());
+        }
+        {
+            long num0 = obj.userId;
+            // The 64-bit id is zigzag-encoded, and the reader's case 1 hints the same encoding.
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+        }
+        {
+            global::TalneZa.RoleBase vr1x = obj.roleBase;
+            if (vr1x != null) {
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                SubItemToken token0 = ProtoWriter.StartSubItem(vr1x, dest);
+                Write(vr1x, dest);
+                ProtoWriter.EndSubItem(token0, dest);
+            }
+        }
+        {
+            List<global::TalneZa.MapKnapsack> vr2x = obj.mapKnapsackList;
+            if (vr2x != null) {
+                foreach(var vr3x in vr2x) {
+                    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(vr3x, dest);
+                    Write(vr3x, dest);
+                    ProtoWriter.EndSubItem(token1, dest);
+                }
+            }
+        }
+        {
+            List<global::TalneZa.EventInfo> vr4x = obj.eventList;
+            if (vr4x != null) {
+                foreach(var vr5x in vr4x) {
+                    ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                    SubItemToken token2 = ProtoWriter.StartSubItem(vr5x, dest);
+                    Write(vr5x, dest);
+                    ProtoWriter.EndSubItem(token2, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a LoginResponse. It follows the same rules as ServerLoginResponse, with userId as a
+    /// zigzag 64-bit value.
+    /// </summary>
+    private static TalneZa.LoginResponse Read(TalneZa.LoginResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.LoginResponse instance = new global::TalneZa.LoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.userId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.LoginResponse instance = new global::TalneZa.LoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    global::TalneZa.RoleBase vr1x = value.roleBase;
+                    SubItemToken token0 = ProtoReader.StartSubItem(source);
+                    // Merges into any existing roleBase rather than replacing it.
+                    global::TalneZa.RoleBase vr2x = Read(vr1x, source);
+                    ProtoReader.EndSubItem(token0, source);
+                    if (vr2x != null) {
+                        value.roleBase = vr2x;
+                    }
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.LoginResponse instance = new global::TalneZa.LoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<global::TalneZa.MapKnapsack> vr3x = value.mapKnapsackList;
+                    if (vr3x == null) {
+                        vr3x = new List<global::TalneZa.MapKnapsack>();
+                    }
+                    int num2 = source.FieldNumber;
+                    do {
+                        {
+                            List<global::TalneZa.MapKnapsack> colvr0x = vr3x;
+                            SubItemToken token1 = ProtoReader.StartSubItem(source);
+                            global::TalneZa.MapKnapsack vr4x = Read((global::TalneZa.MapKnapsack)null, source);
+                            ProtoReader.EndSubItem(token1, source);
+                            colvr0x.Add(vr4x);
+                        }
+                    } while (source.TryReadFieldHeader(num2));
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.LoginResponse instance = new global::TalneZa.LoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<global::TalneZa.EventInfo> vr5x = value.eventList;
+                    if (vr5x == null) {
+                        vr5x = new List<global::TalneZa.EventInfo>();
+                    }
+                    int num2 = source.FieldNumber;
+                    do {
+                        {
+                            List<global::TalneZa.EventInfo> colvr0x = vr5x;
+                            SubItemToken token2 = ProtoReader.StartSubItem(source);
+                            global::TalneZa.EventInfo vr6x = Read((global::TalneZa.EventInfo)null, source);
+                            ProtoReader.EndSubItem(token2, source);
+                            colvr0x.Add(vr6x);
+                        }
+                    } while (source.TryReadFieldHeader(num2));
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.LoginResponse instance = new global::TalneZa.LoginResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.LoginResponse instance = new global::TalneZa.LoginResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a ChatRequest. channelId is always written, while a null context is skipped and an
+    /// empty one is still written.
+    /// </summary>
+    private static void Write(TalneZa.ChatRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.ChatRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ChatRequest), obj.GetType());
+        }
+        {
+            int num0 = obj.channelId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num0, dest);
+            string vr1x = obj.context;
+            if (vr1x != null) {
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr1x, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a ChatRequest. A missing context leaves the field unchanged.
+    /// </summary>
+    private static TalneZa.ChatRequest Read(TalneZa.ChatRequest value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.ChatRequest instance = new global::TalneZa.ChatRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.channelId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.ChatRequest instance = new global::TalneZa.ChatRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.context = s;
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.ChatRequest instance = new global::TalneZa.ChatRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.ChatRequest instance = new global::TalneZa.ChatRequest();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a ChatResponse. userId and channelId are always written, while name and context are
+    /// skipped only when null.
+    /// </summary>
+    private static void Write(TalneZa.ChatResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.ChatResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ChatResponse), obj.GetType());
+        }
+        {
+            long num0 = obj.userId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+            int num1 = obj.channelId;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num1, dest);
+            string vr2x = obj.name;
+            if (vr2x != null) {
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr2x, dest);
+            }
+            string vr3x = obj.context;
+            if (vr3x != null) {
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr3x, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a ChatResponse. The zigzag hints on fields 1 and 2 match the writer.
+    /// </summary>
+    private static TalneZa.ChatResponse Read(TalneZa.ChatResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.ChatResponse instance = new global::TalneZa.ChatResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.userId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.ChatResponse instance = new global::TalneZa.ChatResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.channelId = i;
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.ChatResponse instance = new global::TalneZa.ChatResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.name = s;
+                    }
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.ChatResponse instance = new global::TalneZa.ChatResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.context = s;
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.ChatResponse instance = new global::TalneZa.ChatResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.ChatResponse instance = new global::TalneZa.ChatResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes an ErrorResponse. The code is always written, even when zero.
+    /// </summary>
+    private static void Write(TalneZa.ErrorResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.ErrorResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ErrorResponse), obj.GetType());
+        }
+        {
+            int num0 = obj.code;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num0, dest);
+            string vr1x = obj.msg;
+            // Unlike the chat messages, an empty msg is skipped as well as a null one. A reader
+            // therefore sees no field 2 and keeps whatever msg it already had.
+            if (vr1x != null && vr1x != "") {
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr1x, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+}
