@@ -331,7 +331,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.SubItemToken val = global::ProtoBuf.ProtoReader.StartSubItem(b);
 						// Passing null makes every element a new ObtainFurniture, built by the
 						// Read overload for that type.
-						global::TalneZa.ObtainFurniture item = Read(null, b);
+						global::TalneZa.ObtainFurniture item = Read((global::TalneZa.ObtainFurniture)null, b);
 						// EndSubItem returns the reader to the outer message. It must receive the
 						// token from the matching StartSubItem, or the reader's position no longer
 						// lines up.
@@ -615,7 +615,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 					{
 						List<global::TalneZa.ItemUpdate> obj2 = list;
 						global::ProtoBuf.SubItemToken val = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						global::TalneZa.ItemUpdate item = Read(null, b);
+						global::TalneZa.ItemUpdate item = Read((global::TalneZa.ItemUpdate)null, b);
 						global::ProtoBuf.ProtoReader.EndSubItem(val, b);
 						obj2.Add(item);
 					}

@@ -499,234 +499,234 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
     {
       // Codes fall into bands: 40001 and 50001 to 50041 for requests; 70001 to 70006, 75001 to
       // 75013 and 80001 to 80041 for responses. A response often shares its request's last digits
-      // (50019 and 80019), but not always (requestPutProp is 50023 while responsePutProp is
+      // (50019 and 80019), but not always (MSG_REPLY_MSG_REQ is 50023 while MSG_ERROR_RES is
       // 80003).
-      case global::TalneZa.MsgType.requestServerConfig:
+      case global::TalneZa.MsgType.MSG_HEARTBEAT_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(40001, writer);
         break;
-      case global::TalneZa.MsgType.requestDomainData:
+      case global::TalneZa.MsgType.MSG_LOGIN_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50001, writer);
         break;
-      case global::TalneZa.MsgType.requestPortalData:
+      case global::TalneZa.MsgType.MSG_CHAT_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50002, writer);
         break;
-      case global::TalneZa.MsgType.requestPlayerInitData:
+      case global::TalneZa.MsgType.MSG_LOGOUT_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50004, writer);
         break;
-      case global::TalneZa.MsgType.requestPortalBuildStatus:
+      case global::TalneZa.MsgType.MSG_MAP_ENTER_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50005, writer);
         break;
-      case global::TalneZa.MsgType.requestPlayerPropCatalog:
+      case global::TalneZa.MsgType.MSG_MAP_SYNCHRONIZE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50007, writer);
         break;
-      case global::TalneZa.MsgType.requestFarmWorkInfo:
+      case global::TalneZa.MsgType.MSG_MAP_EXIT_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50008, writer);
         break;
-      case global::TalneZa.MsgType.requestStoryExecute:
+      case global::TalneZa.MsgType.MSG_MERGE_FURN_SING_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50009, writer);
         break;
-      case global::TalneZa.MsgType.requestStoryCGExecute:
+      case global::TalneZa.MsgType.MSG_MERGE_FURN_MORE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50010, writer);
         break;
-      case global::TalneZa.MsgType.requestDropConfirmed:
+      case global::TalneZa.MsgType.MSG_BUY_FURNITURE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50013, writer);
         break;
-      case global::TalneZa.MsgType.requestStorageConvert:
+      case global::TalneZa.MsgType.MSG_MAP_KNAP_UPDATE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50014, writer);
         break;
-      case global::TalneZa.MsgType.requestFarmHorseSite:
+      case global::TalneZa.MsgType.MSG_FURINTURE_INTERACTIVE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50016, writer);
         break;
-      case global::TalneZa.MsgType.requestBattleSite:
+      case global::TalneZa.MsgType.MSG_GET_LEAVING_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50017, writer);
         break;
-      case global::TalneZa.MsgType.requestFarmWorkSite:
+      case global::TalneZa.MsgType.MSG_GET_REPLY_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50018, writer);
         break;
-      case global::TalneZa.MsgType.requestExchangeProp:
+      case global::TalneZa.MsgType.MSG_GET_VISIT_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50019, writer);
         break;
-      case global::TalneZa.MsgType.requestBagExpand:
+      case global::TalneZa.MsgType.MSG_LEAVING_A_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50020, writer);
         break;
-      case global::TalneZa.MsgType.requestFarmWorkEnd:
+      case global::TalneZa.MsgType.MSG_TOP_LEAVING_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50021, writer);
         break;
-      case global::TalneZa.MsgType.requestUnlock:
+      case global::TalneZa.MsgType.MSG_DEL_LEAVING_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50022, writer);
         break;
-      case global::TalneZa.MsgType.requestPutProp:
+      case global::TalneZa.MsgType.MSG_REPLY_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50023, writer);
         break;
-      case global::TalneZa.MsgType.requestStorageKnapSackTidy:
+      case global::TalneZa.MsgType.MSG_ENJOY_LEAVING_MSG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50024, writer);
         break;
-      case global::TalneZa.MsgType.requestInitFirstStory:
+      case global::TalneZa.MsgType.MSG_GET_REPLY_RECORD_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50028, writer);
         break;
-      case global::TalneZa.MsgType.requestIndividualCrossInfo:
+      case global::TalneZa.MsgType.MSG_DEL_REPLY_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50029, writer);
         break;
-      case global::TalneZa.MsgType.requestJumpToGrid:
+      case global::TalneZa.MsgType.MSG_DEL_REPLY_RECORD_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50030, writer);
         break;
-      case global::TalneZa.MsgType.requestDomainChangeSign:
+      case global::TalneZa.MsgType.MSG_EVENT_FINISH_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50036, writer);
         break;
-      case global::TalneZa.MsgType.requestDomainChange:
+      case global::TalneZa.MsgType.MSG_EXPRESSION_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50039, writer);
         break;
-      case global::TalneZa.MsgType.requestPreBattleLeave:
+      case global::TalneZa.MsgType.MSG_ENTER_MODEL_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(50041, writer);
         break;
-      case global::TalneZa.MsgType.responseServerConfig:
+      case global::TalneZa.MsgType.MSG_UPDATECONFIG_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(70001, writer);
         break;
-      case global::TalneZa.MsgType.responseServerConfigStored:
+      case global::TalneZa.MsgType.MSG_REGISTER_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(70002, writer);
         break;
-      case global::TalneZa.MsgType.responseServerConfigStoredHint:
+      case global::TalneZa.MsgType.MSG_ROLEBASE_SAVE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(70003, writer);
         break;
-      case global::TalneZa.MsgType.responseGameServerStatus:
+      case global::TalneZa.MsgType.MSG_MAP_KNAPSACK_SAVE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(70004, writer);
         break;
-      case global::TalneZa.MsgType.responseCleanMemData:
+      case global::TalneZa.MsgType.MSG_VISIT_RECORD_SAVE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(70006, writer);
         break;
-      case global::TalneZa.MsgType.responseDomainData:
+      case global::TalneZa.MsgType.MSG_UPDATECONFIG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(75001, writer);
         break;
-      case global::TalneZa.MsgType.responsePlayerMove:
+      case global::TalneZa.MsgType.MSG_OBTAIN_FURNITURE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(75006, writer);
         break;
-      case global::TalneZa.MsgType.responsePlayerPositionInfo:
+      case global::TalneZa.MsgType.MSG_COIN_NEED_UPDATE_RES:
         ProtoBuf.ProtoWriter.WriteInt32(75008, writer);
         break;
-      case global::TalneZa.MsgType.responseMapInterList:
+      case global::TalneZa.MsgType.MSG_EVENT_SAVE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(75009, writer);
         break;
-      case global::TalneZa.MsgType.responseMapInterLeave:
+      case global::TalneZa.MsgType.MSG_ACHIEVE_UPDATE_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(75010, writer);
         break;
-      case global::TalneZa.MsgType.responseMapInterAction:
+      case global::TalneZa.MsgType.MSG_REGISTER_ACCESS_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(75011, writer);
         break;
-      case global::TalneZa.MsgType.responseLoadMapKnapsackData:
+      case global::TalneZa.MsgType.MSG_LOAD_MODEL_MAPKNA_REQ:
         ProtoBuf.ProtoWriter.WriteInt32(75012, writer);
         break;
-      case global::TalneZa.MsgType.responseDomainUnlockTask:
+      case global::TalneZa.MsgType.MSG_LOAD_MODEL_MAPKNA_RES:
         ProtoBuf.ProtoWriter.WriteInt32(75013, writer);
         break;
-      case global::TalneZa.MsgType.responsePortalData:
+      case global::TalneZa.MsgType.MSG_LOGIN_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80001, writer);
         break;
-      case global::TalneZa.MsgType.responsePortalBuildStatus:
+      case global::TalneZa.MsgType.MSG_CHAT_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80002, writer);
         break;
-      case global::TalneZa.MsgType.responsePutProp:
+      case global::TalneZa.MsgType.MSG_ERROR_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80003, writer);
         break;
-      case global::TalneZa.MsgType.responsePortalTake:
+      case global::TalneZa.MsgType.MSG_LOGOUT_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80004, writer);
         break;
-      case global::TalneZa.MsgType.responseInitData:
+      case global::TalneZa.MsgType.MSG_MAP_ALL_COORDINATE_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80005, writer);
         break;
-      case global::TalneZa.MsgType.responsePropCatalogInfo:
+      case global::TalneZa.MsgType.MSG_MAP_ENTER_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80006, writer);
         break;
-      case global::TalneZa.MsgType.responsePortalUpdate:
+      case global::TalneZa.MsgType.MSG_MAP_SYNCHRONIZE_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80007, writer);
         break;
-      case global::TalneZa.MsgType.responseFarmWorkInfo:
+      case global::TalneZa.MsgType.MSG_MAP_EXIT_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80008, writer);
         break;
-      case global::TalneZa.MsgType.responseStoryExecute:
+      case global::TalneZa.MsgType.MSG_PROP_UPDATE_SINGLE_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80011, writer);
         break;
-      case global::TalneZa.MsgType.responseStoryCGExecute:
+      case global::TalneZa.MsgType.MSG_PROP_UPDATE_MORE_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80012, writer);
         break;
-      case global::TalneZa.MsgType.responseDropConfirmed:
+      case global::TalneZa.MsgType.MSG_MAP_KNAP_UPDATE_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80014, writer);
         break;
-      case global::TalneZa.MsgType.responseStorageConvert:
+      case global::TalneZa.MsgType.MSG_MAP_KANPSACK_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80015, writer);
         break;
-      case global::TalneZa.MsgType.responseFarmHorseSite:
+      case global::TalneZa.MsgType.MSG_FURINTURE_INTERACTIVE_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80016, writer);
         break;
-      case global::TalneZa.MsgType.responseBattleSite:
+      case global::TalneZa.MsgType.MSG_GET_LEAVING_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80017, writer);
         break;
-      case global::TalneZa.MsgType.responseFarmWorkSite:
+      case global::TalneZa.MsgType.MSG_GET_REPLY_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80018, writer);
         break;
-      case global::TalneZa.MsgType.responseExchangeProp:
+      case global::TalneZa.MsgType.MSG_GET_VISIT_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80019, writer);
         break;
-      case global::TalneZa.MsgType.responseBagExpand:
+      case global::TalneZa.MsgType.MSG_LEAVING_A_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80020, writer);
         break;
-      case global::TalneZa.MsgType.responseFarmWorkEnd:
+      case global::TalneZa.MsgType.MSG_TOP_LEAVING_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80021, writer);
         break;
-      case global::TalneZa.MsgType.responseUnlock:
+      case global::TalneZa.MsgType.MSG_DEL_LEAVING_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80022, writer);
         break;
-      case global::TalneZa.MsgType.responseGuide:
+      case global::TalneZa.MsgType.MSG_REPLY_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80023, writer);
         break;
-      case global::TalneZa.MsgType.responsePlayerFocus:
+      case global::TalneZa.MsgType.MSG_ENJOY_LEAVING_MSG_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80024, writer);
         break;
-      case global::TalneZa.MsgType.responseStorageKnapSackTidy:
+      case global::TalneZa.MsgType.MSG_REPLY_RECORD_REMIND_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80025, writer);
         break;
-      case global::TalneZa.MsgType.responseMapFurnitureOpen:
+      case global::TalneZa.MsgType.MSG_LEAVING_MSG_REMIND_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80026, writer);
         break;
-      case global::TalneZa.MsgType.responseInitFirstStory:
+      case global::TalneZa.MsgType.MSG_GET_REPLY_RECORD_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80028, writer);
         break;
-      case global::TalneZa.MsgType.responseIndividualCrossInfo:
+      case global::TalneZa.MsgType.MSG_DEL_REPLY_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80029, writer);
         break;
-      case global::TalneZa.MsgType.responseJumpToGrid:
+      case global::TalneZa.MsgType.MSG_DEL_REPLY_RECORD_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80030, writer);
         break;
-      case global::TalneZa.MsgType.responsePublishSeedlings:
+      case global::TalneZa.MsgType.MSG_REPLY_MSG_REMIND_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80031, writer);
         break;
-      case global::TalneZa.MsgType.responseFarmCollect:
+      case global::TalneZa.MsgType.MSG_LIKED_REMIND_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80032, writer);
         break;
-      case global::TalneZa.MsgType.responsePortalState:
+      case global::TalneZa.MsgType.MSG_DEL_REPLY_MSG_REMIND_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80033, writer);
         break;
-      case global::TalneZa.MsgType.responsePlayerOnline:
+      case global::TalneZa.MsgType.MSG_DEL_LEAVING_MSG_REMIND_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80034, writer);
         break;
-      case global::TalneZa.MsgType.responsePlayerOffline:
+      case global::TalneZa.MsgType.MSG_MAP_ENTER_SUCCESS_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80035, writer);
         break;
-      case global::TalneZa.MsgType.responseDomainChangeSign:
+      case global::TalneZa.MsgType.MSG_EVENT_FINISH_TIMES_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80036, writer);
         break;
-      case global::TalneZa.MsgType.responsePlayerMoveShrink:
+      case global::TalneZa.MsgType.MSG_PUSH_INFORM_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80037, writer);
         break;
-      case global::TalneZa.MsgType.responsePlayerDrop:
+      case global::TalneZa.MsgType.MSG_EVENT_FINISH_REWARDS_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80038, writer);
         break;
-      case global::TalneZa.MsgType.responseEquipmentCatalogInfo:
+      case global::TalneZa.MsgType.MSG_EXPRESSION_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80039, writer);
         break;
-      case global::TalneZa.MsgType.responseSynchronize:
+      case global::TalneZa.MsgType.MSG_SYSCHRONIZE_BROAD_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80040, writer);
         break;
-      case global::TalneZa.MsgType.responsePreBattleLeave:
+      case global::TalneZa.MsgType.MSG_ENTER_MODEL_RES:
         ProtoBuf.ProtoWriter.WriteInt32(80041, writer);
         break;
       // A value with no case here, such as an integer cast to MsgType, throws instead of writing

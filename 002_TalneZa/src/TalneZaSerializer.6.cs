@@ -414,7 +414,7 @@ public sealed partial class TalneZaSerializer: TypeModel
   /// <summary>
   /// This writes the channel wrapped as field 1 with a varint value. The matching Read below reads
   /// only the bare number, so the reader must already be positioned past the header. The numbers
-  /// written must mirror Read: Main is 0 and Perway is 1.
+  /// written must mirror Read: CHANNEL_WORLD is 0 and CHANNEL_FAMILY is 1.
   /// </summary>
   static void Write(TalneZa.ChatChannel obj, ProtoWriter dest)
   {
@@ -423,21 +423,21 @@ public sealed partial class TalneZaSerializer: TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch(obj)
     {
-      case ChatChannel.Main:
+      case ChatChannel.CHANNEL_WORLD:
       {
-        // Swapping the numbers here or in Read breaks round trips between both ends. A Main
-        // written as 1 would be read back as Perway.
+        // Swapping the numbers here or in Read breaks round trips between both ends. A CHANNEL_WORLD
+        // written as 1 would be read back as CHANNEL_FAMILY.
         ProtoWriter.WriteInt32(0, dest);
         break;
       }
-      case ChatChannel.Perway:
+      case ChatChannel.CHANNEL_FAMILY:
       {
         ProtoWriter.WriteInt32(1, dest);
         break;
       }
       default:
       {
-        // Any ChatChannel outside Main and Perway, such as an integer cast to the enum, throws
+        // Any ChatChannel outside CHANNEL_WORLD and CHANNEL_FAMILY, such as an integer cast to the enum, throws
         // rather than being written.
         ProtoWriter.ThrowEnumException(dest, obj);
         break;
@@ -445,7 +445,7 @@ public sealed partial class TalneZaSerializer: TypeModel
     }
   }
   /// <summary>
-  /// val is ignored. The result depends only on the number read: 0 gives Main, 1 gives Perway, and
+  /// val is ignored. The result depends only on the number read: 0 gives CHANNEL_WORLD, 1 gives CHANNEL_FAMILY, and
   /// anything else throws.
   /// </summary>
   static TalneZa.ChatChannel Read(TalneZa.ChatChannel val, ProtoReader source)
@@ -458,12 +458,12 @@ public sealed partial class TalneZaSerializer: TypeModel
     {
       case  0:
       {
-        result = ChatChannel.Main;
+        result = ChatChannel.CHANNEL_WORLD;
         break;
       }
       case  1:
       {
-        result = ChatChannel.Perway;
+        result = ChatChannel.CHANNEL_FAMILY;
         break;
       }
       default:
@@ -476,7 +476,7 @@ public sealed partial class TalneZaSerializer: TypeModel
   }
   /// <summary>
   /// This has the same layout as the ChatChannel writer: field 1 header, then a varint from 0 to 4.
-  /// The order is Normal 0, Perway 1, MapLeave 2, MapEnter 3, New 4, and it must stay in step with
+  /// The order is TYPENULL 0, TYPENEW 1, TYPEDELETE 2, TYPEADD 3, TYPESUBTRACT 4, and it must stay in step with
   /// the Read below.
   /// </summary>
   static void Write(TalneZa.UpdateType obj, ProtoWriter dest)
@@ -486,29 +486,29 @@ public sealed partial class TalneZaSerializer: TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch(obj)
     {
-      case UpdateType.Normal:
+      case UpdateType.TYPENULL:
       {
         // These numbers are the wire form. Renumbering a member here without the matching Read
         // case makes the other side decode a different update kind.
         ProtoWriter.WriteInt32(0, dest);
         break;
       }
-      case UpdateType.Perway:
+      case UpdateType.TYPENEW:
       {
         ProtoWriter.WriteInt32(1, dest);
         break;
       }
-      case UpdateType.MapLeave:
+      case UpdateType.TYPEDELETE:
       {
         ProtoWriter.WriteInt32(2, dest);
         break;
       }
-      case UpdateType.MapEnter:
+      case UpdateType.TYPEADD:
       {
         ProtoWriter.WriteInt32(3, dest);
         break;
       }
-      case UpdateType.New:
+      case UpdateType.TYPESUBTRACT:
       {
         ProtoWriter.WriteInt32(4, dest);
         break;
@@ -531,31 +531,31 @@ public sealed partial class TalneZaSerializer: TypeModel
     int num = source.ReadInt32();
     switch(num)
     {
-      // 0 is also default(UpdateType)'s numeric value. Normal and the default coincide only if
-      // Normal is declared as 0, which is not shown here.
+      // 0 is also default(UpdateType)'s numeric value. TYPENULL and the default coincide only if
+      // TYPENULL is declared as 0, which is not shown here.
       case  0:
       {
-        result = UpdateType.Normal;
+        result = UpdateType.TYPENULL;
         break;
       }
       case  1:
       {
-        result = UpdateType.Perway;
+        result = UpdateType.TYPENEW;
         break;
       }
       case  2:
       {
-        result = UpdateType.MapLeave;
+        result = UpdateType.TYPEDELETE;
         break;
       }
       case  3:
       {
-        result = UpdateType.MapEnter;
+        result = UpdateType.TYPEADD;
         break;
       }
       case  4:
       {
-        result = UpdateType.New;
+        result = UpdateType.TYPESUBTRACT;
         break;
       }
       default:

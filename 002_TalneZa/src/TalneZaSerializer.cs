@@ -20,233 +20,233 @@ public sealed partial class TalneZaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch(_msgType)
 		{
-			case MsgType.kResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kResponse, b);
+			case MsgType.MSG_HEARTBEAT_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_HEARTBEAT_REQ, b);
 				break;
-			case MsgType.kLoginRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kLoginRequest, b);
+			case MsgType.MSG_LOGIN_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LOGIN_REQ, b);
 				break;
-			case MsgType.kLoginResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kLoginResponse, b);
+			case MsgType.MSG_CHAT_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_CHAT_REQ, b);
 				break;
-			case MsgType.kKick: 
-				ProtoWriter.WriteInt32((int)MsgType.kKick, b);
+			case MsgType.MSG_LOGOUT_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LOGOUT_REQ, b);
 				break;
-			case MsgType.kLogout: 
-				ProtoWriter.WriteInt32((int)MsgType.kLogout, b);
+			case MsgType.MSG_MAP_ENTER_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_ENTER_REQ, b);
 				break;
-			case MsgType.kOnline: 
-				ProtoWriter.WriteInt32((int)MsgType.kOnline, b);
+			case MsgType.MSG_MAP_SYNCHRONIZE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_SYNCHRONIZE_REQ, b);
 				break;
-			case MsgType.kOnlineResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kOnlineResponse, b);
+			case MsgType.MSG_MAP_EXIT_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_EXIT_REQ, b);
 				break;
-			case MsgType.kRoleInfo: 
-				ProtoWriter.WriteInt32((int)MsgType.kRoleInfo, b);
+			case MsgType.MSG_MERGE_FURN_SING_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MERGE_FURN_SING_REQ, b);
 				break;
-			case MsgType.kRoleInfoResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kRoleInfoResponse, b);
+			case MsgType.MSG_MERGE_FURN_MORE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MERGE_FURN_MORE_REQ, b);
 				break;
-			case MsgType.kBuffF5Request: 
-				ProtoWriter.WriteInt32((int)MsgType.kBuffF5Request, b);
+			case MsgType.MSG_BUY_FURNITURE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_BUY_FURNITURE_REQ, b);
 				break;
-			case MsgType.kBuffF5Response: 
-				ProtoWriter.WriteInt32((int)MsgType.kBuffF5Response, b);
+			case MsgType.MSG_MAP_KNAP_UPDATE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_KNAP_UPDATE_REQ, b);
 				break;
-			case MsgType.kAcceptBuffRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kAcceptBuffRequest, b);
+			case MsgType.MSG_FURINTURE_INTERACTIVE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_FURINTURE_INTERACTIVE_REQ, b);
 				break;
-			case MsgType.kAcceptBuffResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kAcceptBuffResponse, b);
+			case MsgType.MSG_GET_LEAVING_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_LEAVING_MSG_REQ, b);
 				break;
-			case MsgType.kExpireBuff: 
-				ProtoWriter.WriteInt32((int)MsgType.kExpireBuff, b);
+			case MsgType.MSG_GET_REPLY_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_REPLY_MSG_REQ, b);
 				break;
-			case MsgType.kCoinChange: 
-				ProtoWriter.WriteInt32((int)MsgType.kCoinChange, b);
+			case MsgType.MSG_GET_VISIT_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_VISIT_MSG_REQ, b);
 				break;
-			case MsgType.kComeTip: 
-				ProtoWriter.WriteInt32((int)MsgType.kComeTip, b);
+			case MsgType.MSG_LEAVING_A_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LEAVING_A_MSG_REQ, b);
 				break;
-			case MsgType.kSystemNoticeResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kSystemNoticeResponse, b);
+			case MsgType.MSG_TOP_LEAVING_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_TOP_LEAVING_MSG_REQ, b);
 				break;
-			case MsgType.kUserUseGem: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserUseGem, b);
+			case MsgType.MSG_DEL_LEAVING_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_LEAVING_MSG_REQ, b);
 				break;
-			case MsgType.kGuanMReply: 
-				ProtoWriter.WriteInt32((int)MsgType.kGuanMReply, b);
+			case MsgType.MSG_REPLY_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_REPLY_MSG_REQ, b);
 				break;
-			case MsgType.kUserUseGemResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserUseGemResponse, b);
+			case MsgType.MSG_ENJOY_LEAVING_MSG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_ENJOY_LEAVING_MSG_REQ, b);
 				break;
-			case MsgType.kPhysicalChange: 
-				ProtoWriter.WriteInt32((int)MsgType.kPhysicalChange, b);
+			case MsgType.MSG_GET_REPLY_RECORD_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_REPLY_RECORD_REQ, b);
 				break;
-			case MsgType.kCharmChange: 
-				ProtoWriter.WriteInt32((int)MsgType.kCharmChange, b);
+			case MsgType.MSG_DEL_REPLY_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_REPLY_REQ, b);
 				break;
-			case MsgType.kGemChange: 
-				ProtoWriter.WriteInt32((int)MsgType.kGemChange, b);
+			case MsgType.MSG_DEL_REPLY_RECORD_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_REPLY_RECORD_REQ, b);
 				break;
-			case MsgType.kOfflineTokenExpire: 
-				ProtoWriter.WriteInt32((int)MsgType.kOfflineTokenExpire, b);
+			case MsgType.MSG_EVENT_FINISH_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_EVENT_FINISH_REQ, b);
 				break;
-			case MsgType.kNotifyClientVersionUpdate: 
-				ProtoWriter.WriteInt32((int)MsgType.kNotifyClientVersionUpdate, b);
+			case MsgType.MSG_EXPRESSION_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_EXPRESSION_REQ, b);
 				break;
-			case MsgType.kNotifyClientFileUpdateList: 
-				ProtoWriter.WriteInt32((int)MsgType.kNotifyClientFileUpdateList, b);
+			case MsgType.MSG_ENTER_MODEL_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_ENTER_MODEL_REQ, b);
 				break;
-			case MsgType.kHumanIntersectBehviourConfig: 
-				ProtoWriter.WriteInt32((int)MsgType.kHumanIntersectBehviourConfig, b);
+			case MsgType.MSG_UPDATECONFIG_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_UPDATECONFIG_REQ, b);
 				break;
-			case MsgType.kUserIntersectBehaviourRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserIntersectBehaviourRequest, b);
+			case MsgType.MSG_REGISTER_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_REGISTER_REQ, b);
 				break;
-			case MsgType.kUserIntersectBehviourResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserIntersectBehviourResponse, b);
+			case MsgType.MSG_ROLEBASE_SAVE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_ROLEBASE_SAVE_REQ, b);
 				break;
-			case MsgType.kIntersectBehaviourProcess: 
-				ProtoWriter.WriteInt32((int)MsgType.kIntersectBehaviourProcess, b);
+			case MsgType.MSG_MAP_KNAPSACK_SAVE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_KNAPSACK_SAVE_REQ, b);
 				break;
-			case MsgType.kIntersectBahaviourSucceed: 
-				ProtoWriter.WriteInt32((int)MsgType.kIntersectBahaviourSucceed, b);
+			case MsgType.MSG_VISIT_RECORD_SAVE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_VISIT_RECORD_SAVE_REQ, b);
 				break;
-			case MsgType.kTopListRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kTopListRequest, b);
+			case MsgType.MSG_UPDATECONFIG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_UPDATECONFIG_RES, b);
 				break;
-			case MsgType.kZuiMeiNianNvRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kZuiMeiNianNvRequest, b);
+			case MsgType.MSG_OBTAIN_FURNITURE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_OBTAIN_FURNITURE_REQ, b);
 				break;
-			case MsgType.kUpVoteRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kUpVoteRequest, b);
+			case MsgType.MSG_COIN_NEED_UPDATE_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_COIN_NEED_UPDATE_RES, b);
 				break;
-			case MsgType.kUpVoteResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kUpVoteResponse, b);
+			case MsgType.MSG_EVENT_SAVE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_EVENT_SAVE_REQ, b);
 				break;
-			case MsgType.kUserSortRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserSortRequest, b);
+			case MsgType.MSG_ACHIEVE_UPDATE_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_ACHIEVE_UPDATE_REQ, b);
 				break;
-			case MsgType.kUserSortReply: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserSortReply, b);
+			case MsgType.MSG_REGISTER_ACCESS_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_REGISTER_ACCESS_REQ, b);
 				break;
-			case MsgType.kUserSortResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserSortResponse, b);
+			case MsgType.MSG_LOAD_MODEL_MAPKNA_REQ: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LOAD_MODEL_MAPKNA_REQ, b);
 				break;
-			case MsgType.kUserSortResponseEx: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserSortResponseEx, b);
+			case MsgType.MSG_LOAD_MODEL_MAPKNA_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LOAD_MODEL_MAPKNA_RES, b);
 				break;
-			case MsgType.kOperationReport: 
-				ProtoWriter.WriteInt32((int)MsgType.kOperationReport, b);
+			case MsgType.MSG_LOGIN_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LOGIN_RES, b);
 				break;
-			case MsgType.kRequestGuestLogin: 
-				ProtoWriter.WriteInt32((int)MsgType.kRequestGuestLogin, b);
+			case MsgType.MSG_CHAT_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_CHAT_RES, b);
 				break;
-			case MsgType.kResponseGuestLogin: 
-				ProtoWriter.WriteInt32((int)MsgType.kResponseGuestLogin, b);
+			case MsgType.MSG_ERROR_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_ERROR_RES, b);
 				break;
-			case MsgType.kRequestGuestLoginService: 
-				ProtoWriter.WriteInt32((int)MsgType.kRequestGuestLoginService, b);
+			case MsgType.MSG_LOGOUT_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LOGOUT_RES, b);
 				break;
-			case MsgType.kResponseGuestLoginService: 
-				ProtoWriter.WriteInt32((int)MsgType.kResponseGuestLoginService, b);
+			case MsgType.MSG_MAP_ALL_COORDINATE_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_ALL_COORDINATE_RES, b);
 				break;
-			case MsgType.kGuestLoginRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kGuestLoginRequest, b);
+			case MsgType.MSG_MAP_ENTER_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_ENTER_RES, b);
 				break;
-			case MsgType.kGuestLoginResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kGuestLoginResponse, b);
+			case MsgType.MSG_MAP_SYNCHRONIZE_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_SYNCHRONIZE_RES, b);
 				break;
-			case MsgType.kRoleInfoRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kRoleInfoRequest, b);
+			case MsgType.MSG_MAP_EXIT_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_EXIT_RES, b);
 				break;
-			case MsgType.kRoleInfoReply: 
-				ProtoWriter.WriteInt32((int)MsgType.kRoleInfoReply, b);
+			case MsgType.MSG_PROP_UPDATE_SINGLE_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_PROP_UPDATE_SINGLE_RES, b);
 				break;
-			case MsgType.kUserExpSourceRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserExpSourceRequest, b);
+			case MsgType.MSG_PROP_UPDATE_MORE_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_PROP_UPDATE_MORE_RES, b);
 				break;
-			case MsgType.kEventReportResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kEventReportResponse, b);
+			case MsgType.MSG_MAP_KNAP_UPDATE_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_KNAP_UPDATE_RES, b);
 				break;
-			case MsgType.kGetRankingList: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetRankingList, b);
+			case MsgType.MSG_MAP_KANPSACK_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_KANPSACK_RES, b);
 				break;
-			case MsgType.kReturnRankingList: 
-				ProtoWriter.WriteInt32((int)MsgType.kReturnRankingList, b);
+			case MsgType.MSG_FURINTURE_INTERACTIVE_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_FURINTURE_INTERACTIVE_RES, b);
 				break;
-			case MsgType.kGetRankingListContinue: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetRankingListContinue, b);
+			case MsgType.MSG_GET_LEAVING_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_LEAVING_MSG_RES, b);
 				break;
-			case MsgType.kReturnRankingListContinue: 
-				ProtoWriter.WriteInt32((int)MsgType.kReturnRankingListContinue, b);
+			case MsgType.MSG_GET_REPLY_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_REPLY_MSG_RES, b);
 				break;
-			case MsgType.kGetRankingListSortById: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetRankingListSortById, b);
+			case MsgType.MSG_GET_VISIT_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_VISIT_MSG_RES, b);
 				break;
-			case MsgType.kShuaDanUse: 
-				ProtoWriter.WriteInt32((int)MsgType.kShuaDanUse, b);
+			case MsgType.MSG_LEAVING_A_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LEAVING_A_MSG_RES, b);
 				break;
-			case MsgType.kShuaDanUseLoginRank: 
-				ProtoWriter.WriteInt32((int)MsgType.kShuaDanUseLoginRank, b);
+			case MsgType.MSG_TOP_LEAVING_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_TOP_LEAVING_MSG_RES, b);
 				break;
-			case MsgType.kEventRecordRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kEventRecordRequest, b);
+			case MsgType.MSG_DEL_LEAVING_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_LEAVING_MSG_RES, b);
 				break;
-			case MsgType.kEventRecordResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kEventRecordResponse, b);
+			case MsgType.MSG_REPLY_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_REPLY_MSG_RES, b);
 				break;
-			case MsgType.kEventRecordReport: 
-				ProtoWriter.WriteInt32((int)MsgType.kEventRecordReport, b);
+			case MsgType.MSG_ENJOY_LEAVING_MSG_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_ENJOY_LEAVING_MSG_RES, b);
 				break;
-			case MsgType.kTaskAwardReceiveRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kTaskAwardReceiveRequest, b);
+			case MsgType.MSG_REPLY_RECORD_REMIND_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_REPLY_RECORD_REMIND_RES, b);
 				break;
-			case MsgType.kTaskAwardReceiveResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kTaskAwardReceiveResponse, b);
+			case MsgType.MSG_LEAVING_MSG_REMIND_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LEAVING_MSG_REMIND_RES, b);
 				break;
-			case MsgType.kGetDailyRankingListRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetDailyRankingListRequest, b);
+			case MsgType.MSG_GET_REPLY_RECORD_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_GET_REPLY_RECORD_RES, b);
 				break;
-			case MsgType.kGetDailyRankingListResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetDailyRankingListResponse, b);
+			case MsgType.MSG_DEL_REPLY_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_REPLY_RES, b);
 				break;
-			case MsgType.kGetOldRankingListRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetOldRankingListRequest, b);
+			case MsgType.MSG_DEL_REPLY_RECORD_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_REPLY_RECORD_RES, b);
 				break;
-			case MsgType.kGetOldRankingListResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetOldRankingListResponse, b);
+			case MsgType.MSG_REPLY_MSG_REMIND_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_REPLY_MSG_REMIND_RES, b);
 				break;
-			case MsgType.kGetNewbieInfoRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetNewbieInfoRequest, b);
+			case MsgType.MSG_LIKED_REMIND_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_LIKED_REMIND_RES, b);
 				break;
-			case MsgType.kGetNewbieInfoResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetNewbieInfoResponse, b);
+			case MsgType.MSG_DEL_REPLY_MSG_REMIND_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_REPLY_MSG_REMIND_RES, b);
 				break;
-			case MsgType.kSetNewbieInfoRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kSetNewbieInfoRequest, b);
+			case MsgType.MSG_DEL_LEAVING_MSG_REMIND_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_DEL_LEAVING_MSG_REMIND_RES, b);
 				break;
-			case MsgType.kSetNewbieInfoResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kSetNewbieInfoResponse, b);
+			case MsgType.MSG_MAP_ENTER_SUCCESS_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_MAP_ENTER_SUCCESS_RES, b);
 				break;
-			case MsgType.kCoinChangeRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kCoinChangeRequest, b);
+			case MsgType.MSG_EVENT_FINISH_TIMES_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_EVENT_FINISH_TIMES_RES, b);
 				break;
-			case MsgType.kCoinChangeResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kCoinChangeResponse, b);
+			case MsgType.MSG_PUSH_INFORM_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_PUSH_INFORM_RES, b);
 				break;
-			case MsgType.kGetActivityRoleInfo: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetActivityRoleInfo, b);
+			case MsgType.MSG_EVENT_FINISH_REWARDS_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_EVENT_FINISH_REWARDS_RES, b);
 				break;
-			case MsgType.kGetActivityRoleInfoRsp: 
-				ProtoWriter.WriteInt32((int)MsgType.kGetActivityRoleInfoRsp, b);
+			case MsgType.MSG_EXPRESSION_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_EXPRESSION_RES, b);
 				break;
-			case MsgType.kUserUpgradeRewardRequest: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserUpgradeRewardRequest, b);
+			case MsgType.MSG_SYSCHRONIZE_BROAD_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_SYSCHRONIZE_BROAD_RES, b);
 				break;
-			case MsgType.kUserUpgradeRewardResponse: 
-				ProtoWriter.WriteInt32((int)MsgType.kUserUpgradeRewardResponse, b);
+			case MsgType.MSG_ENTER_MODEL_RES: 
+				ProtoWriter.WriteInt32((int)MsgType.MSG_ENTER_MODEL_RES, b);
 				break;
 			// Any value not listed above, such as an integer cast to MsgType, throws here. The
 			// matching read switch has the same list, so a new enum member must be added to both
@@ -321,233 +321,233 @@ public sealed partial class TalneZaSerializer : TypeModel
 					int varintsize_MsgType = b.ReadInt32();
 					switch(varintsize_MsgType)
 					{
-						case (int) MsgType.kResponse:
-							enumtoken_MsgType = MsgType.kResponse;
+						case (int) MsgType.MSG_HEARTBEAT_REQ:
+							enumtoken_MsgType = MsgType.MSG_HEARTBEAT_REQ;
 							break;
-						case (int) MsgType.kLoginRequest:
-							enumtoken_MsgType = MsgType.kLoginRequest;
+						case (int) MsgType.MSG_LOGIN_REQ:
+							enumtoken_MsgType = MsgType.MSG_LOGIN_REQ;
 							break;
-						case (int) MsgType.kLoginResponse:
-							enumtoken_MsgType = MsgType.kLoginResponse;
+						case (int) MsgType.MSG_CHAT_REQ:
+							enumtoken_MsgType = MsgType.MSG_CHAT_REQ;
 							break;
-						case (int) MsgType.kKick:
-							enumtoken_MsgType = MsgType.kKick;
+						case (int) MsgType.MSG_LOGOUT_REQ:
+							enumtoken_MsgType = MsgType.MSG_LOGOUT_REQ;
 							break;
-						case (int) MsgType.kLogout:
-							enumtoken_MsgType = MsgType.kLogout;
+						case (int) MsgType.MSG_MAP_ENTER_REQ:
+							enumtoken_MsgType = MsgType.MSG_MAP_ENTER_REQ;
 							break;
-						case (int) MsgType.kOnline:
-							enumtoken_MsgType = MsgType.kOnline;
+						case (int) MsgType.MSG_MAP_SYNCHRONIZE_REQ:
+							enumtoken_MsgType = MsgType.MSG_MAP_SYNCHRONIZE_REQ;
 							break;
-						case (int) MsgType.kOnlineResponse:
-							enumtoken_MsgType = MsgType.kOnlineResponse;
+						case (int) MsgType.MSG_MAP_EXIT_REQ:
+							enumtoken_MsgType = MsgType.MSG_MAP_EXIT_REQ;
 							break;
-						case (int) MsgType.kRoleInfo:
-							enumtoken_MsgType = MsgType.kRoleInfo;
+						case (int) MsgType.MSG_MERGE_FURN_SING_REQ:
+							enumtoken_MsgType = MsgType.MSG_MERGE_FURN_SING_REQ;
 							break;
-						case (int) MsgType.kRoleInfoResponse:
-							enumtoken_MsgType = MsgType.kRoleInfoResponse;
+						case (int) MsgType.MSG_MERGE_FURN_MORE_REQ:
+							enumtoken_MsgType = MsgType.MSG_MERGE_FURN_MORE_REQ;
 							break;
-						case (int) MsgType.kBuffF5Request:
-							enumtoken_MsgType = MsgType.kBuffF5Request;
+						case (int) MsgType.MSG_BUY_FURNITURE_REQ:
+							enumtoken_MsgType = MsgType.MSG_BUY_FURNITURE_REQ;
 							break;
-						case (int) MsgType.kBuffF5Response:
-							enumtoken_MsgType = MsgType.kBuffF5Response;
+						case (int) MsgType.MSG_MAP_KNAP_UPDATE_REQ:
+							enumtoken_MsgType = MsgType.MSG_MAP_KNAP_UPDATE_REQ;
 							break;
-						case (int) MsgType.kAcceptBuffRequest:
-							enumtoken_MsgType = MsgType.kAcceptBuffRequest;
+						case (int) MsgType.MSG_FURINTURE_INTERACTIVE_REQ:
+							enumtoken_MsgType = MsgType.MSG_FURINTURE_INTERACTIVE_REQ;
 							break;
-						case (int) MsgType.kAcceptBuffResponse:
-							enumtoken_MsgType = MsgType.kAcceptBuffResponse;
+						case (int) MsgType.MSG_GET_LEAVING_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_GET_LEAVING_MSG_REQ;
 							break;
-						case (int) MsgType.kExpireBuff:
-							enumtoken_MsgType = MsgType.kExpireBuff;
+						case (int) MsgType.MSG_GET_REPLY_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_GET_REPLY_MSG_REQ;
 							break;
-						case (int) MsgType.kCoinChange:
-							enumtoken_MsgType = MsgType.kCoinChange;
+						case (int) MsgType.MSG_GET_VISIT_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_GET_VISIT_MSG_REQ;
 							break;
-						case (int) MsgType.kComeTip:
-							enumtoken_MsgType = MsgType.kComeTip;
+						case (int) MsgType.MSG_LEAVING_A_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_LEAVING_A_MSG_REQ;
 							break;
-						case (int) MsgType.kSystemNoticeResponse:
-							enumtoken_MsgType = MsgType.kSystemNoticeResponse;
+						case (int) MsgType.MSG_TOP_LEAVING_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_TOP_LEAVING_MSG_REQ;
 							break;
-						case (int) MsgType.kUserUseGem:
-							enumtoken_MsgType = MsgType.kUserUseGem;
+						case (int) MsgType.MSG_DEL_LEAVING_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_DEL_LEAVING_MSG_REQ;
 							break;
-						case (int) MsgType.kGuanMReply:
-							enumtoken_MsgType = MsgType.kGuanMReply;
+						case (int) MsgType.MSG_REPLY_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_REPLY_MSG_REQ;
 							break;
-						case (int) MsgType.kUserUseGemResponse:
-							enumtoken_MsgType = MsgType.kUserUseGemResponse;
+						case (int) MsgType.MSG_ENJOY_LEAVING_MSG_REQ:
+							enumtoken_MsgType = MsgType.MSG_ENJOY_LEAVING_MSG_REQ;
 							break;
-						case (int) MsgType.kPhysicalChange:
-							enumtoken_MsgType = MsgType.kPhysicalChange;
+						case (int) MsgType.MSG_GET_REPLY_RECORD_REQ:
+							enumtoken_MsgType = MsgType.MSG_GET_REPLY_RECORD_REQ;
 							break;
-						case (int) MsgType.kCharmChange:
-							enumtoken_MsgType = MsgType.kCharmChange;
+						case (int) MsgType.MSG_DEL_REPLY_REQ:
+							enumtoken_MsgType = MsgType.MSG_DEL_REPLY_REQ;
 							break;
-						case (int) MsgType.kGemChange:
-							enumtoken_MsgType = MsgType.kGemChange;
+						case (int) MsgType.MSG_DEL_REPLY_RECORD_REQ:
+							enumtoken_MsgType = MsgType.MSG_DEL_REPLY_RECORD_REQ;
 							break;
-						case (int) MsgType.kOfflineTokenExpire:
-							enumtoken_MsgType = MsgType.kOfflineTokenExpire;
+						case (int) MsgType.MSG_EVENT_FINISH_REQ:
+							enumtoken_MsgType = MsgType.MSG_EVENT_FINISH_REQ;
 							break;
-						case (int) MsgType.kNotifyClientVersionUpdate:
-							enumtoken_MsgType = MsgType.kNotifyClientVersionUpdate;
+						case (int) MsgType.MSG_EXPRESSION_REQ:
+							enumtoken_MsgType = MsgType.MSG_EXPRESSION_REQ;
 							break;
-						case (int) MsgType.kNotifyClientFileUpdateList:
-							enumtoken_MsgType = MsgType.kNotifyClientFileUpdateList;
+						case (int) MsgType.MSG_ENTER_MODEL_REQ:
+							enumtoken_MsgType = MsgType.MSG_ENTER_MODEL_REQ;
 							break;
-						case (int) MsgType.kHumanIntersectBehviourConfig:
-							enumtoken_MsgType = MsgType.kHumanIntersectBehviourConfig;
+						case (int) MsgType.MSG_UPDATECONFIG_REQ:
+							enumtoken_MsgType = MsgType.MSG_UPDATECONFIG_REQ;
 							break;
-						case (int) MsgType.kUserIntersectBehaviourRequest:
-							enumtoken_MsgType = MsgType.kUserIntersectBehaviourRequest;
+						case (int) MsgType.MSG_REGISTER_REQ:
+							enumtoken_MsgType = MsgType.MSG_REGISTER_REQ;
 							break;
-						case (int) MsgType.kUserIntersectBehviourResponse:
-							enumtoken_MsgType = MsgType.kUserIntersectBehviourResponse;
+						case (int) MsgType.MSG_ROLEBASE_SAVE_REQ:
+							enumtoken_MsgType = MsgType.MSG_ROLEBASE_SAVE_REQ;
 							break;
-						case (int) MsgType.kIntersectBehaviourProcess:
-							enumtoken_MsgType = MsgType.kIntersectBehaviourProcess;
+						case (int) MsgType.MSG_MAP_KNAPSACK_SAVE_REQ:
+							enumtoken_MsgType = MsgType.MSG_MAP_KNAPSACK_SAVE_REQ;
 							break;
-						case (int) MsgType.kIntersectBahaviourSucceed:
-							enumtoken_MsgType = MsgType.kIntersectBahaviourSucceed;
+						case (int) MsgType.MSG_VISIT_RECORD_SAVE_REQ:
+							enumtoken_MsgType = MsgType.MSG_VISIT_RECORD_SAVE_REQ;
 							break;
-						case (int) MsgType.kTopListRequest:
-							enumtoken_MsgType = MsgType.kTopListRequest;
+						case (int) MsgType.MSG_UPDATECONFIG_RES:
+							enumtoken_MsgType = MsgType.MSG_UPDATECONFIG_RES;
 							break;
-						case (int) MsgType.kZuiMeiNianNvRequest:
-							enumtoken_MsgType = MsgType.kZuiMeiNianNvRequest;
+						case (int) MsgType.MSG_OBTAIN_FURNITURE_REQ:
+							enumtoken_MsgType = MsgType.MSG_OBTAIN_FURNITURE_REQ;
 							break;
-						case (int) MsgType.kUpVoteRequest:
-							enumtoken_MsgType = MsgType.kUpVoteRequest;
+						case (int) MsgType.MSG_COIN_NEED_UPDATE_RES:
+							enumtoken_MsgType = MsgType.MSG_COIN_NEED_UPDATE_RES;
 							break;
-						case (int) MsgType.kUpVoteResponse:
-							enumtoken_MsgType = MsgType.kUpVoteResponse;
+						case (int) MsgType.MSG_EVENT_SAVE_REQ:
+							enumtoken_MsgType = MsgType.MSG_EVENT_SAVE_REQ;
 							break;
-						case (int) MsgType.kUserSortRequest:
-							enumtoken_MsgType = MsgType.kUserSortRequest;
+						case (int) MsgType.MSG_ACHIEVE_UPDATE_REQ:
+							enumtoken_MsgType = MsgType.MSG_ACHIEVE_UPDATE_REQ;
 							break;
-						case (int) MsgType.kUserSortReply:
-							enumtoken_MsgType = MsgType.kUserSortReply;
+						case (int) MsgType.MSG_REGISTER_ACCESS_REQ:
+							enumtoken_MsgType = MsgType.MSG_REGISTER_ACCESS_REQ;
 							break;
-						case (int) MsgType.kUserSortResponse:
-							enumtoken_MsgType = MsgType.kUserSortResponse;
+						case (int) MsgType.MSG_LOAD_MODEL_MAPKNA_REQ:
+							enumtoken_MsgType = MsgType.MSG_LOAD_MODEL_MAPKNA_REQ;
 							break;
-						case (int) MsgType.kUserSortResponseEx:
-							enumtoken_MsgType = MsgType.kUserSortResponseEx;
+						case (int) MsgType.MSG_LOAD_MODEL_MAPKNA_RES:
+							enumtoken_MsgType = MsgType.MSG_LOAD_MODEL_MAPKNA_RES;
 							break;
-						case (int) MsgType.kOperationReport:
-							enumtoken_MsgType = MsgType.kOperationReport;
+						case (int) MsgType.MSG_LOGIN_RES:
+							enumtoken_MsgType = MsgType.MSG_LOGIN_RES;
 							break;
-						case (int) MsgType.kRequestGuestLogin:
-							enumtoken_MsgType = MsgType.kRequestGuestLogin;
+						case (int) MsgType.MSG_CHAT_RES:
+							enumtoken_MsgType = MsgType.MSG_CHAT_RES;
 							break;
-						case (int) MsgType.kResponseGuestLogin:
-							enumtoken_MsgType = MsgType.kResponseGuestLogin;
+						case (int) MsgType.MSG_ERROR_RES:
+							enumtoken_MsgType = MsgType.MSG_ERROR_RES;
 							break;
-						case (int) MsgType.kRequestGuestLoginService:
-							enumtoken_MsgType = MsgType.kRequestGuestLoginService;
+						case (int) MsgType.MSG_LOGOUT_RES:
+							enumtoken_MsgType = MsgType.MSG_LOGOUT_RES;
 							break;
-						case (int) MsgType.kResponseGuestLoginService:
-							enumtoken_MsgType = MsgType.kResponseGuestLoginService;
+						case (int) MsgType.MSG_MAP_ALL_COORDINATE_RES:
+							enumtoken_MsgType = MsgType.MSG_MAP_ALL_COORDINATE_RES;
 							break;
-						case (int) MsgType.kGuestLoginRequest:
-							enumtoken_MsgType = MsgType.kGuestLoginRequest;
+						case (int) MsgType.MSG_MAP_ENTER_RES:
+							enumtoken_MsgType = MsgType.MSG_MAP_ENTER_RES;
 							break;
-						case (int) MsgType.kGuestLoginResponse:
-							enumtoken_MsgType = MsgType.kGuestLoginResponse;
+						case (int) MsgType.MSG_MAP_SYNCHRONIZE_RES:
+							enumtoken_MsgType = MsgType.MSG_MAP_SYNCHRONIZE_RES;
 							break;
-						case (int) MsgType.kRoleInfoRequest:
-							enumtoken_MsgType = MsgType.kRoleInfoRequest;
+						case (int) MsgType.MSG_MAP_EXIT_RES:
+							enumtoken_MsgType = MsgType.MSG_MAP_EXIT_RES;
 							break;
-						case (int) MsgType.kRoleInfoReply:
-							enumtoken_MsgType = MsgType.kRoleInfoReply;
+						case (int) MsgType.MSG_PROP_UPDATE_SINGLE_RES:
+							enumtoken_MsgType = MsgType.MSG_PROP_UPDATE_SINGLE_RES;
 							break;
-						case (int) MsgType.kUserExpSourceRequest:
-							enumtoken_MsgType = MsgType.kUserExpSourceRequest;
+						case (int) MsgType.MSG_PROP_UPDATE_MORE_RES:
+							enumtoken_MsgType = MsgType.MSG_PROP_UPDATE_MORE_RES;
 							break;
-						case (int) MsgType.kEventReportResponse:
-							enumtoken_MsgType = MsgType.kEventReportResponse;
+						case (int) MsgType.MSG_MAP_KNAP_UPDATE_RES:
+							enumtoken_MsgType = MsgType.MSG_MAP_KNAP_UPDATE_RES;
 							break;
-						case (int) MsgType.kGetRankingList:
-							enumtoken_MsgType = MsgType.kGetRankingList;
+						case (int) MsgType.MSG_MAP_KANPSACK_RES:
+							enumtoken_MsgType = MsgType.MSG_MAP_KANPSACK_RES;
 							break;
-						case (int) MsgType.kReturnRankingList:
-							enumtoken_MsgType = MsgType.kReturnRankingList;
+						case (int) MsgType.MSG_FURINTURE_INTERACTIVE_RES:
+							enumtoken_MsgType = MsgType.MSG_FURINTURE_INTERACTIVE_RES;
 							break;
-						case (int) MsgType.kGetRankingListContinue:
-							enumtoken_MsgType = MsgType.kGetRankingListContinue;
+						case (int) MsgType.MSG_GET_LEAVING_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_GET_LEAVING_MSG_RES;
 							break;
-						case (int) MsgType.kReturnRankingListContinue:
-							enumtoken_MsgType = MsgType.kReturnRankingListContinue;
+						case (int) MsgType.MSG_GET_REPLY_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_GET_REPLY_MSG_RES;
 							break;
-						case (int) MsgType.kGetRankingListSortById:
-							enumtoken_MsgType = MsgType.kGetRankingListSortById;
+						case (int) MsgType.MSG_GET_VISIT_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_GET_VISIT_MSG_RES;
 							break;
-						case (int) MsgType.kShuaDanUse:
-							enumtoken_MsgType = MsgType.kShuaDanUse;
+						case (int) MsgType.MSG_LEAVING_A_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_LEAVING_A_MSG_RES;
 							break;
-						case (int) MsgType.kShuaDanUseLoginRank:
-							enumtoken_MsgType = MsgType.kShuaDanUseLoginRank;
+						case (int) MsgType.MSG_TOP_LEAVING_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_TOP_LEAVING_MSG_RES;
 							break;
-						case (int) MsgType.kEventRecordRequest:
-							enumtoken_MsgType = MsgType.kEventRecordRequest;
+						case (int) MsgType.MSG_DEL_LEAVING_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_DEL_LEAVING_MSG_RES;
 							break;
-						case (int) MsgType.kEventRecordResponse:
-							enumtoken_MsgType = MsgType.kEventRecordResponse;
+						case (int) MsgType.MSG_REPLY_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_REPLY_MSG_RES;
 							break;
-						case (int) MsgType.kEventRecordReport:
-							enumtoken_MsgType = MsgType.kEventRecordReport;
+						case (int) MsgType.MSG_ENJOY_LEAVING_MSG_RES:
+							enumtoken_MsgType = MsgType.MSG_ENJOY_LEAVING_MSG_RES;
 							break;
-						case (int) MsgType.kTaskAwardReceiveRequest:
-							enumtoken_MsgType = MsgType.kTaskAwardReceiveRequest;
+						case (int) MsgType.MSG_REPLY_RECORD_REMIND_RES:
+							enumtoken_MsgType = MsgType.MSG_REPLY_RECORD_REMIND_RES;
 							break;
-						case (int) MsgType.kTaskAwardReceiveResponse:
-							enumtoken_MsgType = MsgType.kTaskAwardReceiveResponse;
+						case (int) MsgType.MSG_LEAVING_MSG_REMIND_RES:
+							enumtoken_MsgType = MsgType.MSG_LEAVING_MSG_REMIND_RES;
 							break;
-						case (int) MsgType.kGetDailyRankingListRequest:
-							enumtoken_MsgType = MsgType.kGetDailyRankingListRequest;
+						case (int) MsgType.MSG_GET_REPLY_RECORD_RES:
+							enumtoken_MsgType = MsgType.MSG_GET_REPLY_RECORD_RES;
 							break;
-						case (int) MsgType.kGetDailyRankingListResponse:
-							enumtoken_MsgType = MsgType.kGetDailyRankingListResponse;
+						case (int) MsgType.MSG_DEL_REPLY_RES:
+							enumtoken_MsgType = MsgType.MSG_DEL_REPLY_RES;
 							break;
-						case (int) MsgType.kGetOldRankingListRequest:
-							enumtoken_MsgType = MsgType.kGetOldRankingListRequest;
+						case (int) MsgType.MSG_DEL_REPLY_RECORD_RES:
+							enumtoken_MsgType = MsgType.MSG_DEL_REPLY_RECORD_RES;
 							break;
-						case (int) MsgType.kGetOldRankingListResponse:
-							enumtoken_MsgType = MsgType.kGetOldRankingListResponse;
+						case (int) MsgType.MSG_REPLY_MSG_REMIND_RES:
+							enumtoken_MsgType = MsgType.MSG_REPLY_MSG_REMIND_RES;
 							break;
-						case (int) MsgType.kGetNewbieInfoRequest:
-							enumtoken_MsgType = MsgType.kGetNewbieInfoRequest;
+						case (int) MsgType.MSG_LIKED_REMIND_RES:
+							enumtoken_MsgType = MsgType.MSG_LIKED_REMIND_RES;
 							break;
-						case (int) MsgType.kGetNewbieInfoResponse:
-							enumtoken_MsgType = MsgType.kGetNewbieInfoResponse;
+						case (int) MsgType.MSG_DEL_REPLY_MSG_REMIND_RES:
+							enumtoken_MsgType = MsgType.MSG_DEL_REPLY_MSG_REMIND_RES;
 							break;
-						case (int) MsgType.kSetNewbieInfoRequest:
-							enumtoken_MsgType = MsgType.kSetNewbieInfoRequest;
+						case (int) MsgType.MSG_DEL_LEAVING_MSG_REMIND_RES:
+							enumtoken_MsgType = MsgType.MSG_DEL_LEAVING_MSG_REMIND_RES;
 							break;
-						case (int) MsgType.kSetNewbieInfoResponse:
-							enumtoken_MsgType = MsgType.kSetNewbieInfoResponse;
+						case (int) MsgType.MSG_MAP_ENTER_SUCCESS_RES:
+							enumtoken_MsgType = MsgType.MSG_MAP_ENTER_SUCCESS_RES;
 							break;
-						case (int) MsgType.kCoinChangeRequest:
-							enumtoken_MsgType = MsgType.kCoinChangeRequest;
+						case (int) MsgType.MSG_EVENT_FINISH_TIMES_RES:
+							enumtoken_MsgType = MsgType.MSG_EVENT_FINISH_TIMES_RES;
 							break;
-						case (int) MsgType.kCoinChangeResponse:
-							enumtoken_MsgType = MsgType.kCoinChangeResponse;
+						case (int) MsgType.MSG_PUSH_INFORM_RES:
+							enumtoken_MsgType = MsgType.MSG_PUSH_INFORM_RES;
 							break;
-						case (int) MsgType.kGetActivityRoleInfo:
-							enumtoken_MsgType = MsgType.kGetActivityRoleInfo;
+						case (int) MsgType.MSG_EVENT_FINISH_REWARDS_RES:
+							enumtoken_MsgType = MsgType.MSG_EVENT_FINISH_REWARDS_RES;
 							break;
-						case (int) MsgType.kGetActivityRoleInfoRsp:
-							enumtoken_MsgType = MsgType.kGetActivityRoleInfoRsp;
+						case (int) MsgType.MSG_EXPRESSION_RES:
+							enumtoken_MsgType = MsgType.MSG_EXPRESSION_RES;
 							break;
-						case (int) MsgType.kUserUpgradeRewardRequest:
-							enumtoken_MsgType = MsgType.kUserUpgradeRewardRequest;
+						case (int) MsgType.MSG_SYSCHRONIZE_BROAD_RES:
+							enumtoken_MsgType = MsgType.MSG_SYSCHRONIZE_BROAD_RES;
 							break;
-						case (int) MsgType.kUserUpgradeRewardResponse:
-							enumtoken_MsgType = MsgType.kUserUpgradeRewardResponse;
+						case (int) MsgType.MSG_ENTER_MODEL_RES:
+							enumtoken_MsgType = MsgType.MSG_ENTER_MODEL_RES;
 							break;
 						// An unknown type number on the wire throws instead of producing an
 						// out-of-range enum. This keeps the read side in step with the write

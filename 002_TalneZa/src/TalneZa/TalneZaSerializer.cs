@@ -1,4 +1,4 @@
-namespace TalneZa {
+using TalneZa;
 	using pb = global::ProtoBuf;
 	using pbc = global::ProtoBuf.Compiler;
 	using pbd = global::ProtoBuf.Meta;
@@ -717,4 +717,3 @@ namespace TalneZa {
 			return instance;
 		}
 	}
-}
