@@ -914,4 +914,1312 @@ public sealed partial class TalneZaSerializer : TypeModel
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
+
+    /// <summary>
+    /// Reads an ErrorResponse. An absent msg keeps the value the object already had.
+    /// </summary>
+    private static TalneZa.ErrorResponse Read(TalneZa.ErrorResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.ErrorResponse instance = new global::TalneZa.ErrorResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.code = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.ErrorResponse instance = new global::TalneZa.ErrorResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.msg = s;
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.ErrorResponse instance = new global::TalneZa.ErrorResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.ErrorResponse instance = new global::TalneZa.ErrorResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a Coordinate. userId is always written, each coordinate is its own plain varint field 2,
+    /// and name and avatar are skipped when empty.
+    /// </summary>
+    private static void Write(TalneZa.Coordinate obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.Coordinate))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.Coordinate), obj.GetType());
+        }
+        {
+            long num0 = obj.userId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+            List<int> vr1x = obj.coordinateList;
+            if (vr1x != null) {
+                foreach(var item in vr1x) {
+                    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(item, dest);
+                }
+            }
+            string vr2x = obj.name;
+            if (vr2x != null && vr2x != "") {
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr2x, dest);
+            }
+            string vr3x = obj.avatar;
+            if (vr3x != null && vr3x != "") {
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr3x, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads one Coordinate. coordinateList is read whether the peer packed it or not.
+    /// </summary>
+    private static TalneZa.Coordinate Read(TalneZa.Coordinate value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.Coordinate instance = new global::TalneZa.Coordinate();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.userId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.Coordinate instance = new global::TalneZa.Coordinate();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<int> vr1x = value.coordinateList;
+                    if (vr1x == null) {
+                        vr1x = new List<int>();
+                    }
+                    if (source.WireType == ProtoBuf.WireType.String) {
+                        SubItemToken token1 = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
+                            vr1x.Add(source.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token1, source);
+                    } else {
+                        int num2 = source.FieldNumber;
+                        do {
+                            vr1x.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(num2));
+                    }
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.Coordinate instance = new global::TalneZa.Coordinate();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.name = s;
+                    }
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.Coordinate instance = new global::TalneZa.Coordinate();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.avatar = s;
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.Coordinate instance = new global::TalneZa.Coordinate();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.Coordinate instance = new global::TalneZa.Coordinate();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapInterRequest. mapId is always written, while targetUserId and type are skipped at zero.
+    /// </summary>
+    private static void Write(TalneZa.MapInterRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapInterRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapInterRequest), obj.GetType());
+        }
+        {
+            int num0 = obj.mapId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num0, dest);
+            long num1 = obj.targetUserId;
+            if (num1 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+                ProtoWriter.WriteInt64(num1, dest);
+            }
+            int num2 = obj.type;
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
+                ProtoWriter.WriteInt32(num2, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapInterRequest.
+    /// </summary>
+    private static TalneZa.MapInterRequest Read(TalneZa.MapInterRequest value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapInterRequest instance = new global::TalneZa.MapInterRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.mapId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.MapInterRequest instance = new global::TalneZa.MapInterRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.targetUserId = i;
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.MapInterRequest instance = new global::TalneZa.MapInterRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.type = i;
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapInterRequest instance = new global::TalneZa.MapInterRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapInterRequest instance = new global::TalneZa.MapInterRequest();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes every Coordinate of the snapshot as its own length-prefixed field 1.
+    /// </summary>
+    private static void Write(TalneZa.MapAllCoordinateResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapAllCoordinateResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapAllCoordinateResponse), obj.GetType());
+        }
+        {
+            List<global::TalneZa.Coordinate> vr0x = obj.allList;
+            if (vr0x != null) {
+                foreach(var item in vr0x) {
+                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                    SubItemToken token0 = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token0, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapAllCoordinateResponse, adding each Coordinate to allList.
+    /// </summary>
+    private static TalneZa.MapAllCoordinateResponse Read(TalneZa.MapAllCoordinateResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapAllCoordinateResponse instance = new global::TalneZa.MapAllCoordinateResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<global::TalneZa.Coordinate> vr0x = value.allList;
+                    if (vr0x == null) {
+                        vr0x = new List<global::TalneZa.Coordinate>();
+                    }
+                    int num2 = source.FieldNumber;
+                    do {
+                        SubItemToken token0 = ProtoReader.StartSubItem(source);
+                        global::TalneZa.Coordinate item = Read((global::TalneZa.Coordinate)null, source);
+                        ProtoReader.EndSubItem(token0, source);
+                        vr0x.Add(item);
+                    } while (source.TryReadFieldHeader(num2));
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapAllCoordinateResponse instance = new global::TalneZa.MapAllCoordinateResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapAllCoordinateResponse instance = new global::TalneZa.MapAllCoordinateResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapKnapspackReponse. targetUserId is always written, even for an empty list.
+    /// </summary>
+    private static void Write(TalneZa.MapKnapspackReponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapKnapspackReponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapspackReponse), obj.GetType());
+        }
+        {
+            long num0 = obj.targetUserId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+            List<global::TalneZa.MapKnapsack> vr1x = obj.mapknapsackList;
+            if (vr1x != null) {
+                foreach(var item in vr1x) {
+                    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token1, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapKnapspackReponse.
+    /// </summary>
+    private static TalneZa.MapKnapspackReponse Read(TalneZa.MapKnapspackReponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapspackReponse instance = new global::TalneZa.MapKnapspackReponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.targetUserId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapspackReponse instance = new global::TalneZa.MapKnapspackReponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<global::TalneZa.MapKnapsack> vr1x = value.mapknapsackList;
+                    if (vr1x == null) {
+                        vr1x = new List<global::TalneZa.MapKnapsack>();
+                    }
+                    int num2 = source.FieldNumber;
+                    do {
+                        SubItemToken token1 = ProtoReader.StartSubItem(source);
+                        global::TalneZa.MapKnapsack item = Read((global::TalneZa.MapKnapsack)null, source);
+                        ProtoReader.EndSubItem(token1, source);
+                        vr1x.Add(item);
+                    } while (source.TryReadFieldHeader(num2));
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapspackReponse instance = new global::TalneZa.MapKnapspackReponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapKnapspackReponse instance = new global::TalneZa.MapKnapspackReponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapInterResponse. coordinate is a plain varint, like MapKnapsack.coordinate.
+    /// </summary>
+    private static void Write(TalneZa.MapInterResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapInterResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapInterResponse), obj.GetType());
+        }
+        {
+            long num0 = obj.userId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+            int num1 = obj.coordinate;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num1, dest);
+            string vr2x = obj.name;
+            if (vr2x != null && vr2x != "") {
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr2x, dest);
+            }
+            string vr3x = obj.avatar;
+            if (vr3x != null && vr3x != "") {
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr3x, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapInterResponse. Field 2 has no zigzag hint, matching the writer.
+    /// </summary>
+    private static TalneZa.MapInterResponse Read(TalneZa.MapInterResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapInterResponse instance = new global::TalneZa.MapInterResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.userId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.MapInterResponse instance = new global::TalneZa.MapInterResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    int i = source.ReadInt32();
+                    value.coordinate = i;
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.MapInterResponse instance = new global::TalneZa.MapInterResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.name = s;
+                    }
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.MapInterResponse instance = new global::TalneZa.MapInterResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.avatar = s;
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapInterResponse instance = new global::TalneZa.MapInterResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapInterResponse instance = new global::TalneZa.MapInterResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapInterSuccessResponse. Only type is skipped at zero.
+    /// </summary>
+    private static void Write(TalneZa.MapInterSuccessResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapInterSuccessResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapInterSuccessResponse), obj.GetType());
+        }
+        {
+            int num0 = obj.mapId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num0, dest);
+            long num1 = obj.targetId;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num1, dest);
+            int num2 = obj.type;
+            if (num2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
+                ProtoWriter.WriteInt32(num2, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapInterSuccessResponse.
+    /// </summary>
+    private static TalneZa.MapInterSuccessResponse Read(TalneZa.MapInterSuccessResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapInterSuccessResponse instance = new global::TalneZa.MapInterSuccessResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.mapId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.MapInterSuccessResponse instance = new global::TalneZa.MapInterSuccessResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.targetId = i;
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.MapInterSuccessResponse instance = new global::TalneZa.MapInterSuccessResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.type = i;
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapInterSuccessResponse instance = new global::TalneZa.MapInterSuccessResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapInterSuccessResponse instance = new global::TalneZa.MapInterSuccessResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a ServerMapInter. socket and coordinate are plain varints.
+    /// </summary>
+    private static void Write(TalneZa.ServerMapInter obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.ServerMapInter))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerMapInter), obj.GetType());
+        }
+        {
+            long num0 = obj.userId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+            int num1 = obj.socket;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num1, dest);
+            int num2 = obj.coordinate;
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num2, dest);
+            string vr3x = obj.name;
+            if (vr3x != null && vr3x != "") {
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr3x, dest);
+            }
+            string vr4x = obj.avatar;
+            if (vr4x != null && vr4x != "") {
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+                ProtoWriter.WriteString(vr4x, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a ServerMapInter.
+    /// </summary>
+    private static TalneZa.ServerMapInter Read(TalneZa.ServerMapInter value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.ServerMapInter instance = new global::TalneZa.ServerMapInter();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.userId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.ServerMapInter instance = new global::TalneZa.ServerMapInter();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    int i = source.ReadInt32();
+                    value.socket = i;
+                    break;
+                }
+                case 3: {
+                    if (value == null) {
+                        global::TalneZa.ServerMapInter instance = new global::TalneZa.ServerMapInter();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    int i = source.ReadInt32();
+                    value.coordinate = i;
+                    break;
+                }
+                case 4: {
+                    if (value == null) {
+                        global::TalneZa.ServerMapInter instance = new global::TalneZa.ServerMapInter();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.name = s;
+                    }
+                    break;
+                }
+                case 5: {
+                    if (value == null) {
+                        global::TalneZa.ServerMapInter instance = new global::TalneZa.ServerMapInter();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    string s = source.ReadString();
+                    if (s != null) {
+                        value.avatar = s;
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.ServerMapInter instance = new global::TalneZa.ServerMapInter();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.ServerMapInter instance = new global::TalneZa.ServerMapInter();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes each coordinate as its own plain varint field 1.
+    /// </summary>
+    private static void Write(TalneZa.MapSynchronizeRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapSynchronizeRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapSynchronizeRequest), obj.GetType());
+        }
+        {
+            List<int> vr0x = obj.coordinateList;
+            if (vr0x != null) {
+                foreach(var item in vr0x) {
+                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(item, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapSynchronizeRequest, packed or not.
+    /// </summary>
+    private static TalneZa.MapSynchronizeRequest Read(TalneZa.MapSynchronizeRequest value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapSynchronizeRequest instance = new global::TalneZa.MapSynchronizeRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<int> vr0x = value.coordinateList;
+                    if (vr0x == null) {
+                        vr0x = new List<int>();
+                    }
+                    if (source.WireType == ProtoBuf.WireType.String) {
+                        SubItemToken token0 = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
+                            vr0x.Add(source.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token0, source);
+                    } else {
+                        int num2 = source.FieldNumber;
+                        do {
+                            vr0x.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(num2));
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapSynchronizeRequest instance = new global::TalneZa.MapSynchronizeRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapSynchronizeRequest instance = new global::TalneZa.MapSynchronizeRequest();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapSynchronizeResponse: the relayed userId, then each coordinate as a plain varint.
+    /// </summary>
+    private static void Write(TalneZa.MapSynchronizeResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapSynchronizeResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapSynchronizeResponse), obj.GetType());
+        }
+        {
+            long num0 = obj.userId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+            List<int> vr1x = obj.coordinateList;
+            if (vr1x != null) {
+                foreach(var item in vr1x) {
+                    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(item, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapSynchronizeResponse.
+    /// </summary>
+    private static TalneZa.MapSynchronizeResponse Read(TalneZa.MapSynchronizeResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapSynchronizeResponse instance = new global::TalneZa.MapSynchronizeResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.userId = i;
+                    break;
+                }
+                case 2: {
+                    if (value == null) {
+                        global::TalneZa.MapSynchronizeResponse instance = new global::TalneZa.MapSynchronizeResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    List<int> vr1x = value.coordinateList;
+                    if (vr1x == null) {
+                        vr1x = new List<int>();
+                    }
+                    if (source.WireType == ProtoBuf.WireType.String) {
+                        SubItemToken token1 = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
+                            vr1x.Add(source.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token1, source);
+                    } else {
+                        int num2 = source.FieldNumber;
+                        do {
+                            vr1x.Add(source.ReadInt32());
+                        } while (source.TryReadFieldHeader(num2));
+                    }
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapSynchronizeResponse instance = new global::TalneZa.MapSynchronizeResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapSynchronizeResponse instance = new global::TalneZa.MapSynchronizeResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapExitResponse. userId is always written.
+    /// </summary>
+    private static void Write(TalneZa.MapExitResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapExitResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapExitResponse), obj.GetType());
+        }
+        {
+            long num0 = obj.userId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt64(num0, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapExitResponse.
+    /// </summary>
+    private static TalneZa.MapExitResponse Read(TalneZa.MapExitResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MapExitResponse instance = new global::TalneZa.MapExitResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    long i = source.ReadInt64();
+                    value.userId = i;
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapExitResponse instance = new global::TalneZa.MapExitResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapExitResponse instance = new global::TalneZa.MapExitResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MergeFuniSingleRequest. id is always written.
+    /// </summary>
+    private static void Write(TalneZa.MergeFuniSingleRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MergeFuniSingleRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MergeFuniSingleRequest), obj.GetType());
+        }
+        {
+            int num0 = obj.id;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(num0, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MergeFuniSingleRequest.
+    /// </summary>
+    private static TalneZa.MergeFuniSingleRequest Read(TalneZa.MergeFuniSingleRequest value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if (value == null) {
+                        global::TalneZa.MergeFuniSingleRequest instance = new global::TalneZa.MergeFuniSingleRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
+                    int i = source.ReadInt32();
+                    value.id = i;
+                    break;
+                }
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MergeFuniSingleRequest instance = new global::TalneZa.MergeFuniSingleRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MergeFuniSingleRequest instance = new global::TalneZa.MergeFuniSingleRequest();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MergeFuniMoreRequest. It has no members, so only the fields kept from an earlier
+    /// read go out.
+    /// </summary>
+    private static void Write(TalneZa.MergeFuniMoreRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MergeFuniMoreRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MergeFuniMoreRequest), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MergeFuniMoreRequest. Every field is kept as extension data.
+    /// </summary>
+    private static TalneZa.MergeFuniMoreRequest Read(TalneZa.MergeFuniMoreRequest value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MergeFuniMoreRequest instance = new global::TalneZa.MergeFuniMoreRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MergeFuniMoreRequest instance = new global::TalneZa.MergeFuniMoreRequest();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a PropUpdate: only its extension data.
+    /// </summary>
+    private static void Write(TalneZa.PropUpdate obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.PropUpdate))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.PropUpdate), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a PropUpdate, keeping every field as extension data.
+    /// </summary>
+    private static TalneZa.PropUpdate Read(TalneZa.PropUpdate value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                default: {
+                    if (value == null) {
+                        global::TalneZa.PropUpdate instance = new global::TalneZa.PropUpdate();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.PropUpdate instance = new global::TalneZa.PropUpdate();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a PropUpdateSingleResponse: only its extension data.
+    /// </summary>
+    private static void Write(TalneZa.PropUpdateSingleResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.PropUpdateSingleResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.PropUpdateSingleResponse), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a PropUpdateSingleResponse, keeping every field as extension data.
+    /// </summary>
+    private static TalneZa.PropUpdateSingleResponse Read(TalneZa.PropUpdateSingleResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                default: {
+                    if (value == null) {
+                        global::TalneZa.PropUpdateSingleResponse instance = new global::TalneZa.PropUpdateSingleResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.PropUpdateSingleResponse instance = new global::TalneZa.PropUpdateSingleResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a PropUpdateMoreResponse: only its extension data.
+    /// </summary>
+    private static void Write(TalneZa.PropUpdateMoreResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.PropUpdateMoreResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.PropUpdateMoreResponse), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a PropUpdateMoreResponse, keeping every field as extension data.
+    /// </summary>
+    private static TalneZa.PropUpdateMoreResponse Read(TalneZa.PropUpdateMoreResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                default: {
+                    if (value == null) {
+                        global::TalneZa.PropUpdateMoreResponse instance = new global::TalneZa.PropUpdateMoreResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.PropUpdateMoreResponse instance = new global::TalneZa.PropUpdateMoreResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a BuyFurnitureRequest: only its extension data.
+    /// </summary>
+    private static void Write(TalneZa.BuyFurnitureRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.BuyFurnitureRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.BuyFurnitureRequest), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a BuyFurnitureRequest, keeping every field as extension data.
+    /// </summary>
+    private static TalneZa.BuyFurnitureRequest Read(TalneZa.BuyFurnitureRequest value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                default: {
+                    if (value == null) {
+                        global::TalneZa.BuyFurnitureRequest instance = new global::TalneZa.BuyFurnitureRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.BuyFurnitureRequest instance = new global::TalneZa.BuyFurnitureRequest();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapKnapUpdateRequest: only its extension data.
+    /// </summary>
+    private static void Write(TalneZa.MapKnapUpdateRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapKnapUpdateRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapUpdateRequest), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapKnapUpdateRequest, keeping every field as extension data.
+    /// </summary>
+    private static TalneZa.MapKnapUpdateRequest Read(TalneZa.MapKnapUpdateRequest value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapUpdateRequest instance = new global::TalneZa.MapKnapUpdateRequest();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapKnapUpdateRequest instance = new global::TalneZa.MapKnapUpdateRequest();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a MapKnapUpdateResponse: only its extension data.
+    /// </summary>
+    private static void Write(TalneZa.MapKnapUpdateResponse obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.MapKnapUpdateResponse))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapUpdateResponse), obj.GetType());
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+
+    /// <summary>
+    /// Reads a MapKnapUpdateResponse, keeping every field as extension data.
+    /// </summary>
+    private static TalneZa.MapKnapUpdateResponse Read(TalneZa.MapKnapUpdateResponse value, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                default: {
+                    if (value == null) {
+                        global::TalneZa.MapKnapUpdateResponse instance = new global::TalneZa.MapKnapUpdateResponse();
+                        ProtoReader.NoteObject(instance, source);
+                        value = instance;
+                    }
+                    source.AppendExtensionData(value);
+                    break;
+                }
+            }
+        }
+        if (value == null) {
+            global::TalneZa.MapKnapUpdateResponse instance = new global::TalneZa.MapKnapUpdateResponse();
+            ProtoReader.NoteObject(instance, source);
+            value = instance;
+        }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a ServerKnapUpdateRequest: map slots as field 1 and furniture slots as field 2, each a
+    /// MapKnapsack sub-item.
+    /// </summary>
+    private static void Write(TalneZa.ServerKnapUpdateRequest obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::TalneZa.ServerKnapUpdateRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerKnapUpdateRequest), obj.GetType());
+        }
+        {
+            List<global::TalneZa.MapKnapsack> vr0x = obj.mapUpdateList;
+            if (vr0x != null) {
+                foreach(var item in vr0x) {
+                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                    SubItemToken token0 = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token0, dest);
+                }
+            }
+            List<global::TalneZa.MapKnapsack> vr1x = obj.furUpdateList;
+            if (vr1x != null) {
+                foreach(var item in vr1x) {
+                    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token1, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
 }
