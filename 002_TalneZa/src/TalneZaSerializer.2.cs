@@ -1928,19 +1928,13 @@ public sealed partial class TalneZaSerializer : TypeModel
     /// </summary>
     private static TalneZa.MergeFuniMoreRequest Read(TalneZa.MergeFuniMoreRequest value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
-                default: {
-                    if (value == null) {
-                        global::TalneZa.MergeFuniMoreRequest instance = new global::TalneZa.MergeFuniMoreRequest();
-                        ProtoReader.NoteObject(instance, source);
-                        value = instance;
-                    }
-                    source.AppendExtensionData(value);
-                    break;
-                }
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                global::TalneZa.MergeFuniMoreRequest instance = new global::TalneZa.MergeFuniMoreRequest();
+                ProtoReader.NoteObject(instance, source);
+                value = instance;
             }
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             global::TalneZa.MergeFuniMoreRequest instance = new global::TalneZa.MergeFuniMoreRequest();
@@ -1968,19 +1962,13 @@ public sealed partial class TalneZaSerializer : TypeModel
     /// </summary>
     private static TalneZa.PropUpdate Read(TalneZa.PropUpdate value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
-                default: {
-                    if (value == null) {
-                        global::TalneZa.PropUpdate instance = new global::TalneZa.PropUpdate();
-                        ProtoReader.NoteObject(instance, source);
-                        value = instance;
-                    }
-                    source.AppendExtensionData(value);
-                    break;
-                }
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                global::TalneZa.PropUpdate instance = new global::TalneZa.PropUpdate();
+                ProtoReader.NoteObject(instance, source);
+                value = instance;
             }
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             global::TalneZa.PropUpdate instance = new global::TalneZa.PropUpdate();
@@ -2008,19 +1996,13 @@ public sealed partial class TalneZaSerializer : TypeModel
     /// </summary>
     private static TalneZa.PropUpdateSingleResponse Read(TalneZa.PropUpdateSingleResponse value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
-                default: {
-                    if (value == null) {
-                        global::TalneZa.PropUpdateSingleResponse instance = new global::TalneZa.PropUpdateSingleResponse();
-                        ProtoReader.NoteObject(instance, source);
-                        value = instance;
-                    }
-                    source.AppendExtensionData(value);
-                    break;
-                }
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                global::TalneZa.PropUpdateSingleResponse instance = new global::TalneZa.PropUpdateSingleResponse();
+                ProtoReader.NoteObject(instance, source);
+                value = instance;
             }
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             global::TalneZa.PropUpdateSingleResponse instance = new global::TalneZa.PropUpdateSingleResponse();
@@ -2048,19 +2030,13 @@ public sealed partial class TalneZaSerializer : TypeModel
     /// </summary>
     private static TalneZa.PropUpdateMoreResponse Read(TalneZa.PropUpdateMoreResponse value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
-                default: {
-                    if (value == null) {
-                        global::TalneZa.PropUpdateMoreResponse instance = new global::TalneZa.PropUpdateMoreResponse();
-                        ProtoReader.NoteObject(instance, source);
-                        value = instance;
-                    }
-                    source.AppendExtensionData(value);
-                    break;
-                }
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                global::TalneZa.PropUpdateMoreResponse instance = new global::TalneZa.PropUpdateMoreResponse();
+                ProtoReader.NoteObject(instance, source);
+                value = instance;
             }
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             global::TalneZa.PropUpdateMoreResponse instance = new global::TalneZa.PropUpdateMoreResponse();
@@ -2088,19 +2064,13 @@ public sealed partial class TalneZaSerializer : TypeModel
     /// </summary>
     private static TalneZa.BuyFurnitureRequest Read(TalneZa.BuyFurnitureRequest value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
-                default: {
-                    if (value == null) {
-                        global::TalneZa.BuyFurnitureRequest instance = new global::TalneZa.BuyFurnitureRequest();
-                        ProtoReader.NoteObject(instance, source);
-                        value = instance;
-                    }
-                    source.AppendExtensionData(value);
-                    break;
-                }
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                global::TalneZa.BuyFurnitureRequest instance = new global::TalneZa.BuyFurnitureRequest();
+                ProtoReader.NoteObject(instance, source);
+                value = instance;
             }
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             global::TalneZa.BuyFurnitureRequest instance = new global::TalneZa.BuyFurnitureRequest();
@@ -2128,19 +2098,13 @@ public sealed partial class TalneZaSerializer : TypeModel
     /// </summary>
     private static TalneZa.MapKnapUpdateRequest Read(TalneZa.MapKnapUpdateRequest value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
-                default: {
-                    if (value == null) {
-                        global::TalneZa.MapKnapUpdateRequest instance = new global::TalneZa.MapKnapUpdateRequest();
-                        ProtoReader.NoteObject(instance, source);
-                        value = instance;
-                    }
-                    source.AppendExtensionData(value);
-                    break;
-                }
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                global::TalneZa.MapKnapUpdateRequest instance = new global::TalneZa.MapKnapUpdateRequest();
+                ProtoReader.NoteObject(instance, source);
+                value = instance;
             }
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             global::TalneZa.MapKnapUpdateRequest instance = new global::TalneZa.MapKnapUpdateRequest();
@@ -2168,19 +2132,13 @@ public sealed partial class TalneZaSerializer : TypeModel
     /// </summary>
     private static TalneZa.MapKnapUpdateResponse Read(TalneZa.MapKnapUpdateResponse value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
-                default: {
-                    if (value == null) {
-                        global::TalneZa.MapKnapUpdateResponse instance = new global::TalneZa.MapKnapUpdateResponse();
-                        ProtoReader.NoteObject(instance, source);
-                        value = instance;
-                    }
-                    source.AppendExtensionData(value);
-                    break;
-                }
+        while (source.ReadFieldHeader() > 0) {
+            if (value == null) {
+                global::TalneZa.MapKnapUpdateResponse instance = new global::TalneZa.MapKnapUpdateResponse();
+                ProtoReader.NoteObject(instance, source);
+                value = instance;
             }
+            source.AppendExtensionData(value);
         }
         if (value == null) {
             global::TalneZa.MapKnapUpdateResponse instance = new global::TalneZa.MapKnapUpdateResponse();
