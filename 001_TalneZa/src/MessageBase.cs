@@ -20,8 +20,8 @@ namespace TalneZa
     private long _commonThird;
 
     /// <summary>
-    /// Required: the serializer rejects a MessageBase that lacks this field on read, so every
-    /// sender must set it.
+    /// Required: the serializer always writes this field and refuses a msgType that MsgType does not
+    /// list, so every sender must set it. A read without the field leaves msgType unchanged.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"msgType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public MsgType msgType

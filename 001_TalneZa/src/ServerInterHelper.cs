@@ -109,7 +109,7 @@ namespace TalneZa {
         private readonly System.Collections.Generic.List<MapKnapsack> _furknaList = new System.Collections.Generic.List<MapKnapsack> ();
         private readonly System.Collections.Generic.List<EventInfo> _eventList = new System.Collections.Generic.List<EventInfo> ();
         /// <summary>
-        /// Required: a response without roleBase fails to deserialize.
+        /// Required, though not checked: a null roleBase is not written, and it reads back as null.
         /// </summary>
         [ProtoBuf.ProtoMember (1, IsRequired = true, Name = @"roleBase", DataFormat = ProtoBuf.DataFormat.Default)]
         public RoleBase roleBase {
@@ -135,14 +135,14 @@ namespace TalneZa {
     }
 
     /// <summary>
-    /// Profile values that arrive at login. Fields 1 to 8 are required, so both strings must be
-    /// non-null when this is written.
+    /// Profile values that arrive at login. Fields 1 to 8 are required, yet a null string is not
+    /// written and reads back as null.
     /// </summary>
     [System.Serializable]
     [ProtoBuf.ProtoContract (Name = @"RoleBase")]
     public class RoleBase : ProtoBuf.IExtensible {
         /// <summary>
-        /// Unlike passward these start null; leaving avatar or name unset before writing will fail.
+        /// Unlike passward these start null; avatar or name left unset is not written at all.
         /// </summary>
         private string _avatar;
         private string _name;
@@ -249,7 +249,8 @@ namespace TalneZa {
     }
 
     /// <summary>
-    /// The serializer fails on read if userId or roleBase is absent.
+    /// userId and roleBase are required, but the serializer does not check them on read: an absent
+    /// roleBase reads as null.
     /// </summary>
     [System.Serializable]
     [ProtoBuf.ProtoContract (Name = @"LoginResponse")]
@@ -284,7 +285,7 @@ namespace TalneZa {
     }
 
     /// <summary>
-    /// Both fields are required, so context must be non-null even for an empty message.
+    /// Both fields are required, yet a null context is not written and reads back as null.
     /// </summary>
     [System.Serializable]
     [ProtoBuf.ProtoContract (Name = @"ChatRequest")]
