@@ -1026,22 +1026,7 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<int> vr1x = value.coordinateList;
-                    if (vr1x == null) {
-                        vr1x = new List<int>();
-                    }
-                    if (source.WireType == ProtoBuf.WireType.String) {
-                        SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-                            vr1x.Add(source.ReadInt32());
-                        }
-                        ProtoReader.EndSubItem(token1, source);
-                    } else {
-                        int num2 = source.FieldNumber;
-                        do {
-                            vr1x.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(num2));
-                    }
+                    ReadPlainInt32List(value.coordinateList, source);
                     break;
                 }
                 case 3: {
@@ -1673,22 +1658,7 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<int> vr0x = value.coordinateList;
-                    if (vr0x == null) {
-                        vr0x = new List<int>();
-                    }
-                    if (source.WireType == ProtoBuf.WireType.String) {
-                        SubItemToken token0 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-                            vr0x.Add(source.ReadInt32());
-                        }
-                        ProtoReader.EndSubItem(token0, source);
-                    } else {
-                        int num2 = source.FieldNumber;
-                        do {
-                            vr0x.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(num2));
-                    }
+                    ReadPlainInt32List(value.coordinateList, source);
                     break;
                 }
                 default: {
@@ -1760,22 +1730,7 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<int> vr1x = value.coordinateList;
-                    if (vr1x == null) {
-                        vr1x = new List<int>();
-                    }
-                    if (source.WireType == ProtoBuf.WireType.String) {
-                        SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-                            vr1x.Add(source.ReadInt32());
-                        }
-                        ProtoReader.EndSubItem(token1, source);
-                    } else {
-                        int num2 = source.FieldNumber;
-                        do {
-                            vr1x.Add(source.ReadInt32());
-                        } while (source.TryReadFieldHeader(num2));
-                    }
+                    ReadPlainInt32List(value.coordinateList, source);
                     break;
                 }
                 default: {
@@ -1910,34 +1865,45 @@ public sealed partial class TalneZaSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a MergeFuniMoreRequest. It has no members, so only the fields kept from an earlier
-    /// read go out.
+    /// The seven contracts below have no members: Write sends only the fields kept from an earlier
+    /// read, and Read keeps every field as extension data.
     /// </summary>
-    private static void Write(TalneZa.MergeFuniMoreRequest obj, ProtoBuf.ProtoWriter dest)
+    private static void Write(TalneZa.MergeFuniMoreRequest obj, ProtoBuf.ProtoWriter dest) => WriteExtensionData(obj, dest);
+    private static TalneZa.MergeFuniMoreRequest Read(TalneZa.MergeFuniMoreRequest value, ProtoBuf.ProtoReader source) => ReadExtensionData(value, source, () => new global::TalneZa.MergeFuniMoreRequest());
+    private static void Write(TalneZa.PropUpdate obj, ProtoBuf.ProtoWriter dest) => WriteExtensionData(obj, dest);
+    private static TalneZa.PropUpdate Read(TalneZa.PropUpdate value, ProtoBuf.ProtoReader source) => ReadExtensionData(value, source, () => new global::TalneZa.PropUpdate());
+    private static void Write(TalneZa.PropUpdateSingleResponse obj, ProtoBuf.ProtoWriter dest) => WriteExtensionData(obj, dest);
+    private static TalneZa.PropUpdateSingleResponse Read(TalneZa.PropUpdateSingleResponse value, ProtoBuf.ProtoReader source) => ReadExtensionData(value, source, () => new global::TalneZa.PropUpdateSingleResponse());
+    private static void Write(TalneZa.PropUpdateMoreResponse obj, ProtoBuf.ProtoWriter dest) => WriteExtensionData(obj, dest);
+    private static TalneZa.PropUpdateMoreResponse Read(TalneZa.PropUpdateMoreResponse value, ProtoBuf.ProtoReader source) => ReadExtensionData(value, source, () => new global::TalneZa.PropUpdateMoreResponse());
+    private static void Write(TalneZa.BuyFurnitureRequest obj, ProtoBuf.ProtoWriter dest) => WriteExtensionData(obj, dest);
+    private static TalneZa.BuyFurnitureRequest Read(TalneZa.BuyFurnitureRequest value, ProtoBuf.ProtoReader source) => ReadExtensionData(value, source, () => new global::TalneZa.BuyFurnitureRequest());
+    private static void Write(TalneZa.MapKnapUpdateRequest obj, ProtoBuf.ProtoWriter dest) => WriteExtensionData(obj, dest);
+    private static TalneZa.MapKnapUpdateRequest Read(TalneZa.MapKnapUpdateRequest value, ProtoBuf.ProtoReader source) => ReadExtensionData(value, source, () => new global::TalneZa.MapKnapUpdateRequest());
+    private static void Write(TalneZa.MapKnapUpdateResponse obj, ProtoBuf.ProtoWriter dest) => WriteExtensionData(obj, dest);
+    private static TalneZa.MapKnapUpdateResponse Read(TalneZa.MapKnapUpdateResponse value, ProtoBuf.ProtoReader source) => ReadExtensionData(value, source, () => new global::TalneZa.MapKnapUpdateResponse());
+
+    private static void WriteExtensionData<T>(T obj, ProtoBuf.ProtoWriter dest) where T : class, IExtensible
     {
-        if (obj.GetType() != typeof(global::TalneZa.MergeFuniMoreRequest))
+        if (obj.GetType() != typeof(T))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MergeFuniMoreRequest), obj.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(T), obj.GetType());
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-
-    /// <summary>
-    /// Reads a MergeFuniMoreRequest. Every field is kept as extension data.
-    /// </summary>
-    private static TalneZa.MergeFuniMoreRequest Read(TalneZa.MergeFuniMoreRequest value, ProtoBuf.ProtoReader source)
+    private static T ReadExtensionData<T>(T value, ProtoBuf.ProtoReader source, Func<T> create) where T : class, IExtensible
     {
         while (source.ReadFieldHeader() > 0) {
             if (value == null) {
-                global::TalneZa.MergeFuniMoreRequest instance = new global::TalneZa.MergeFuniMoreRequest();
+                T instance = create();
                 ProtoReader.NoteObject(instance, source);
                 value = instance;
             }
             source.AppendExtensionData(value);
         }
         if (value == null) {
-            global::TalneZa.MergeFuniMoreRequest instance = new global::TalneZa.MergeFuniMoreRequest();
+            T instance = create();
             ProtoReader.NoteObject(instance, source);
             value = instance;
         }
@@ -1945,207 +1911,22 @@ public sealed partial class TalneZaSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes a PropUpdate: only its extension data.
+    /// Reads a list of plain varint ints, whether the peer packed it or not.
     /// </summary>
-    private static void Write(TalneZa.PropUpdate obj, ProtoBuf.ProtoWriter dest)
+    private static void ReadPlainInt32List(List<int> list, ProtoBuf.ProtoReader source)
     {
-        if (obj.GetType() != typeof(global::TalneZa.PropUpdate))
-        {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.PropUpdate), obj.GetType());
-        }
-        ProtoWriter.AppendExtensionData(obj, dest);
-    }
-
-
-    /// <summary>
-    /// Reads a PropUpdate, keeping every field as extension data.
-    /// </summary>
-    private static TalneZa.PropUpdate Read(TalneZa.PropUpdate value, ProtoBuf.ProtoReader source)
-    {
-        while (source.ReadFieldHeader() > 0) {
-            if (value == null) {
-                global::TalneZa.PropUpdate instance = new global::TalneZa.PropUpdate();
-                ProtoReader.NoteObject(instance, source);
-                value = instance;
+        if (source.WireType == ProtoBuf.WireType.String) {
+            SubItemToken token = ProtoReader.StartSubItem(source);
+            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
+                list.Add(source.ReadInt32());
             }
-            source.AppendExtensionData(value);
+            ProtoReader.EndSubItem(token, source);
+        } else {
+            int num = source.FieldNumber;
+            do {
+                list.Add(source.ReadInt32());
+            } while (source.TryReadFieldHeader(num));
         }
-        if (value == null) {
-            global::TalneZa.PropUpdate instance = new global::TalneZa.PropUpdate();
-            ProtoReader.NoteObject(instance, source);
-            value = instance;
-        }
-        return value;
-    }
-
-    /// <summary>
-    /// Writes a PropUpdateSingleResponse: only its extension data.
-    /// </summary>
-    private static void Write(TalneZa.PropUpdateSingleResponse obj, ProtoBuf.ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(global::TalneZa.PropUpdateSingleResponse))
-        {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.PropUpdateSingleResponse), obj.GetType());
-        }
-        ProtoWriter.AppendExtensionData(obj, dest);
-    }
-
-
-    /// <summary>
-    /// Reads a PropUpdateSingleResponse, keeping every field as extension data.
-    /// </summary>
-    private static TalneZa.PropUpdateSingleResponse Read(TalneZa.PropUpdateSingleResponse value, ProtoBuf.ProtoReader source)
-    {
-        while (source.ReadFieldHeader() > 0) {
-            if (value == null) {
-                global::TalneZa.PropUpdateSingleResponse instance = new global::TalneZa.PropUpdateSingleResponse();
-                ProtoReader.NoteObject(instance, source);
-                value = instance;
-            }
-            source.AppendExtensionData(value);
-        }
-        if (value == null) {
-            global::TalneZa.PropUpdateSingleResponse instance = new global::TalneZa.PropUpdateSingleResponse();
-            ProtoReader.NoteObject(instance, source);
-            value = instance;
-        }
-        return value;
-    }
-
-    /// <summary>
-    /// Writes a PropUpdateMoreResponse: only its extension data.
-    /// </summary>
-    private static void Write(TalneZa.PropUpdateMoreResponse obj, ProtoBuf.ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(global::TalneZa.PropUpdateMoreResponse))
-        {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.PropUpdateMoreResponse), obj.GetType());
-        }
-        ProtoWriter.AppendExtensionData(obj, dest);
-    }
-
-
-    /// <summary>
-    /// Reads a PropUpdateMoreResponse, keeping every field as extension data.
-    /// </summary>
-    private static TalneZa.PropUpdateMoreResponse Read(TalneZa.PropUpdateMoreResponse value, ProtoBuf.ProtoReader source)
-    {
-        while (source.ReadFieldHeader() > 0) {
-            if (value == null) {
-                global::TalneZa.PropUpdateMoreResponse instance = new global::TalneZa.PropUpdateMoreResponse();
-                ProtoReader.NoteObject(instance, source);
-                value = instance;
-            }
-            source.AppendExtensionData(value);
-        }
-        if (value == null) {
-            global::TalneZa.PropUpdateMoreResponse instance = new global::TalneZa.PropUpdateMoreResponse();
-            ProtoReader.NoteObject(instance, source);
-            value = instance;
-        }
-        return value;
-    }
-
-    /// <summary>
-    /// Writes a BuyFurnitureRequest: only its extension data.
-    /// </summary>
-    private static void Write(TalneZa.BuyFurnitureRequest obj, ProtoBuf.ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(global::TalneZa.BuyFurnitureRequest))
-        {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.BuyFurnitureRequest), obj.GetType());
-        }
-        ProtoWriter.AppendExtensionData(obj, dest);
-    }
-
-
-    /// <summary>
-    /// Reads a BuyFurnitureRequest, keeping every field as extension data.
-    /// </summary>
-    private static TalneZa.BuyFurnitureRequest Read(TalneZa.BuyFurnitureRequest value, ProtoBuf.ProtoReader source)
-    {
-        while (source.ReadFieldHeader() > 0) {
-            if (value == null) {
-                global::TalneZa.BuyFurnitureRequest instance = new global::TalneZa.BuyFurnitureRequest();
-                ProtoReader.NoteObject(instance, source);
-                value = instance;
-            }
-            source.AppendExtensionData(value);
-        }
-        if (value == null) {
-            global::TalneZa.BuyFurnitureRequest instance = new global::TalneZa.BuyFurnitureRequest();
-            ProtoReader.NoteObject(instance, source);
-            value = instance;
-        }
-        return value;
-    }
-
-    /// <summary>
-    /// Writes a MapKnapUpdateRequest: only its extension data.
-    /// </summary>
-    private static void Write(TalneZa.MapKnapUpdateRequest obj, ProtoBuf.ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(global::TalneZa.MapKnapUpdateRequest))
-        {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapUpdateRequest), obj.GetType());
-        }
-        ProtoWriter.AppendExtensionData(obj, dest);
-    }
-
-
-    /// <summary>
-    /// Reads a MapKnapUpdateRequest, keeping every field as extension data.
-    /// </summary>
-    private static TalneZa.MapKnapUpdateRequest Read(TalneZa.MapKnapUpdateRequest value, ProtoBuf.ProtoReader source)
-    {
-        while (source.ReadFieldHeader() > 0) {
-            if (value == null) {
-                global::TalneZa.MapKnapUpdateRequest instance = new global::TalneZa.MapKnapUpdateRequest();
-                ProtoReader.NoteObject(instance, source);
-                value = instance;
-            }
-            source.AppendExtensionData(value);
-        }
-        if (value == null) {
-            global::TalneZa.MapKnapUpdateRequest instance = new global::TalneZa.MapKnapUpdateRequest();
-            ProtoReader.NoteObject(instance, source);
-            value = instance;
-        }
-        return value;
-    }
-
-    /// <summary>
-    /// Writes a MapKnapUpdateResponse: only its extension data.
-    /// </summary>
-    private static void Write(TalneZa.MapKnapUpdateResponse obj, ProtoBuf.ProtoWriter dest)
-    {
-        if (obj.GetType() != typeof(global::TalneZa.MapKnapUpdateResponse))
-        {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapUpdateResponse), obj.GetType());
-        }
-        ProtoWriter.AppendExtensionData(obj, dest);
-    }
-
-
-    /// <summary>
-    /// Reads a MapKnapUpdateResponse, keeping every field as extension data.
-    /// </summary>
-    private static TalneZa.MapKnapUpdateResponse Read(TalneZa.MapKnapUpdateResponse value, ProtoBuf.ProtoReader source)
-    {
-        while (source.ReadFieldHeader() > 0) {
-            if (value == null) {
-                global::TalneZa.MapKnapUpdateResponse instance = new global::TalneZa.MapKnapUpdateResponse();
-                ProtoReader.NoteObject(instance, source);
-                value = instance;
-            }
-            source.AppendExtensionData(value);
-        }
-        if (value == null) {
-            global::TalneZa.MapKnapUpdateResponse instance = new global::TalneZa.MapKnapUpdateResponse();
-            ProtoReader.NoteObject(instance, source);
-            value = instance;
-        }
-        return value;
     }
 
     /// <summary>
