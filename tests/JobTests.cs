@@ -85,6 +85,7 @@ public class JobTests
         var move = new MapSynchronizeRequest();
         move.coordinateList.AddRange(new[] { 3, 4 });
         Assert.Equal(new[] { 3, 4 }, Wire.RoundTrip(move).coordinateList);
+        Assert.Equal(new[] { 3, 300 }, Wire.Read<MapSynchronizeRequest>(new byte[] { 0x0A, 0x03, 0x03, 0xAC, 0x02 }).coordinateList);
         var moved = new MapSynchronizeResponse { userId = 4 };
         moved.coordinateList.AddRange(new[] { 3, 4 });
         var movedBack = Wire.RoundTrip(moved);
