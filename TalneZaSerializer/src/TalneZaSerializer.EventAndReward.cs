@@ -5,44 +5,44 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 		/// <summary>
 		/// Writes field 1 id, then field 2 itemId when it is nonzero, then the kept unknown fields.
 		/// </summary>
-		private static void Write(global::TalneZa.EventFinishRequest a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.EventFinishRequest obj, global::ProtoBuf.ProtoWriter dest)
 		{
 			// Only the exact type is accepted. Any subclass makes ThrowUnexpectedSubtype throw
 			// before anything is written.
-			if (a.GetType() != typeof(global::TalneZa.EventFinishRequest))
+			if (obj.GetType() != typeof(global::TalneZa.EventFinishRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventFinishRequest), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventFinishRequest), obj.GetType());
 			}
-			int val = a.id;
-			// Wire type 8 is protobuf-net's SignedVariant, a zigzag-encoded varint, so small
-			// negative numbers stay short. For id = -1 the bytes are 08 01, and for id = 300 they
-			// are 08 D8 04. Field 1 is written even when it is zero.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
-			int val2 = a.itemId;
+			int id = obj.id;
+			// SignedVariant is a zigzag-encoded varint, so small negative numbers stay short. For
+			// id = -1 the bytes are 08 01, and for id = 300 they are 08 D8 04. Field 1 is written
+			// even when it is zero.
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+			int itemId = obj.itemId;
 			// itemId is left out when zero, so zero and absent look the same on the wire. The
 			// reader then leaves itemId as the new object holds it.
-			if (val2 != 0)
+			if (itemId != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
 			}
 			// Unknown fields kept by the reader's default branch are written back after the known
 			// fields. A message that is read and then written again keeps fields this model does
 			// not name.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		/// <summary>
-		/// Reads into a, or into a new instance when a is null. Fields may arrive in any order.
+		/// Reads into value, or into a new instance when value is null. Fields may arrive in any order.
 		/// </summary>
-		private static global::TalneZa.EventFinishRequest Read(global::TalneZa.EventFinishRequest a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.EventFinishRequest Read(global::TalneZa.EventFinishRequest value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
 			// ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends
 			// the loop. A scalar field that appears twice is simply read again, so the last value
 			// wins.
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				int val;
 				switch (num)
@@ -50,272 +50,268 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 				case 1:
 					// The instance is created on the first field seen and registered with
 					// NoteObject before any member is set.
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishRequest obj = new global::TalneZa.EventFinishRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.EventFinishRequest instance = new global::TalneZa.EventFinishRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
 					// The hint must come before ReadInt32 so the reader reverses the zigzag step.
 					// Without it a value written as -1 would come back as 1, and 1 would come back
 					// as 2.
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.id = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.id = val;
 					break;
 				case 2:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishRequest obj2 = new global::TalneZa.EventFinishRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.EventFinishRequest instance = new global::TalneZa.EventFinishRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.itemId = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.itemId = val;
 					break;
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishRequest obj3 = new global::TalneZa.EventFinishRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.EventFinishRequest instance = new global::TalneZa.EventFinishRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
 					// Unrecognised field numbers are stored on the instance instead of being
 					// skipped, and the Write overload appends them again.
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
 			// An input with no fields still yields a new instance, so this method never returns
 			// null.
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.EventFinishRequest obj4 = new global::TalneZa.EventFinishRequest();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				global::TalneZa.EventFinishRequest instance = new global::TalneZa.EventFinishRequest();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.EventFinishTimesResponse a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.EventFinishTimesResponse obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.EventFinishTimesResponse))
+			if (obj.GetType() != typeof(global::TalneZa.EventFinishTimesResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventFinishTimesResponse), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventFinishTimesResponse), obj.GetType());
 			}
-			int val = a.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
-			int val2 = a.times;
+			int id = obj.id;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+			int times = obj.times;
 			// times is written even when it is zero, like id.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(times, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.EventFinishTimesResponse Read(global::TalneZa.EventFinishTimesResponse a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.EventFinishTimesResponse Read(global::TalneZa.EventFinishTimesResponse value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				int val;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishTimesResponse obj = new global::TalneZa.EventFinishTimesResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.EventFinishTimesResponse instance = new global::TalneZa.EventFinishTimesResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.id = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.id = val;
 					break;
 				case 2:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishTimesResponse obj2 = new global::TalneZa.EventFinishTimesResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.EventFinishTimesResponse instance = new global::TalneZa.EventFinishTimesResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.times = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.times = val;
 					break;
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishTimesResponse obj3 = new global::TalneZa.EventFinishTimesResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.EventFinishTimesResponse instance = new global::TalneZa.EventFinishTimesResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.EventFinishTimesResponse obj4 = new global::TalneZa.EventFinishTimesResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				global::TalneZa.EventFinishTimesResponse instance = new global::TalneZa.EventFinishTimesResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.ObtainFurniture a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.ObtainFurniture obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.ObtainFurniture))
+			if (obj.GetType() != typeof(global::TalneZa.ObtainFurniture))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ObtainFurniture), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ObtainFurniture), obj.GetType());
 			}
-			int val = a.itemId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
-			int val2 = a.itemNum;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
-			int val3 = a.coinId;
+			int itemId = obj.itemId;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
+			int itemNum = obj.itemNum;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(itemNum, dest);
+			int coinId = obj.coinId;
 			// coinId and coinNum are skipped when zero. itemId and itemNum are always written.
-			if (val3 != 0)
+			if (coinId != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(coinId, dest);
 			}
-			int val4 = a.coinNum;
-			if (val4 != 0)
+			int coinNum = obj.coinNum;
+			if (coinNum != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val4, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(coinNum, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.ObtainFurniture Read(global::TalneZa.ObtainFurniture a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.ObtainFurniture Read(global::TalneZa.ObtainFurniture value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				int val;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ObtainFurniture obj = new global::TalneZa.ObtainFurniture();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.ObtainFurniture instance = new global::TalneZa.ObtainFurniture();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.itemId = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.itemId = val;
 					break;
 				case 2:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ObtainFurniture obj2 = new global::TalneZa.ObtainFurniture();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.ObtainFurniture instance = new global::TalneZa.ObtainFurniture();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.itemNum = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.itemNum = val;
 					break;
 				case 3:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ObtainFurniture obj3 = new global::TalneZa.ObtainFurniture();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.ObtainFurniture instance = new global::TalneZa.ObtainFurniture();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.coinId = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.coinId = val;
 					break;
 				case 4:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ObtainFurniture obj4 = new global::TalneZa.ObtainFurniture();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-						a = obj4;
+						global::TalneZa.ObtainFurniture instance = new global::TalneZa.ObtainFurniture();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.coinNum = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.coinNum = val;
 					break;
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ObtainFurniture obj5 = new global::TalneZa.ObtainFurniture();
-						global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-						a = obj5;
+						global::TalneZa.ObtainFurniture instance = new global::TalneZa.ObtainFurniture();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.ObtainFurniture obj6 = new global::TalneZa.ObtainFurniture();
-				global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
-				a = obj6;
+				global::TalneZa.ObtainFurniture instance = new global::TalneZa.ObtainFurniture();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.ServerObtainFurniture a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.ServerObtainFurniture obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.ServerObtainFurniture))
+			if (obj.GetType() != typeof(global::TalneZa.ServerObtainFurniture))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerObtainFurniture), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerObtainFurniture), obj.GetType());
 			}
 			// Each ObtainFurniture in the list is written as a nested message under field 1.
-			List<global::TalneZa.ObtainFurniture> obtainList = a.obtainList;
+			List<global::TalneZa.ObtainFurniture> obtainList = obj.obtainList;
 			// A null list and an empty list both write no field 1 at all, so the reader cannot
 			// tell them apart.
-			if (obtainList == null)
+			if (obtainList != null)
 			{
-			}
-			else
-			{
-				List<global::TalneZa.ObtainFurniture> list = obtainList;
-				foreach (global::TalneZa.ObtainFurniture item in list)
+				foreach (global::TalneZa.ObtainFurniture item in obtainList)
 				{
 					// Each element is its own length-delimited field-1 entry (wire type 2), not a
 					// packed array. StartSubItem and EndSubItem bracket the nested message so its
 					// length prefix can be written.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)2, b);
-					global::ProtoBuf.SubItemToken val = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
-					Write(item, b);
-					global::ProtoBuf.ProtoWriter.EndSubItem(val, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.ServerObtainFurniture Read(global::TalneZa.ServerObtainFurniture a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.ServerObtainFurniture Read(global::TalneZa.ServerObtainFurniture value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerObtainFurniture obj = new global::TalneZa.ServerObtainFurniture();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.ServerObtainFurniture instance = new global::TalneZa.ServerObtainFurniture();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					List<global::TalneZa.ObtainFurniture> list = a.obtainList;
+					List<global::TalneZa.ObtainFurniture> list = value.obtainList;
 					if (list == null)
 					{
 						list = new List<global::TalneZa.ObtainFurniture>();
@@ -324,623 +320,614 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 					// TryReadFieldHeader consumes the next header only when it has the same
 					// number. A field-1 entry that comes after some other field enters this case
 					// again.
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::TalneZa.ObtainFurniture> obj2 = list;
-						global::ProtoBuf.SubItemToken val = global::ProtoBuf.ProtoReader.StartSubItem(b);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing null makes every element a new ObtainFurniture, built by the
 						// Read overload for that type.
-						global::TalneZa.ObtainFurniture item = Read((global::TalneZa.ObtainFurniture)null, b);
+						global::TalneZa.ObtainFurniture item = Read((global::TalneZa.ObtainFurniture)null, source);
 						// EndSubItem returns the reader to the outer message. It must receive the
 						// token from the matching StartSubItem, or the reader's position no longer
 						// lines up.
-						global::ProtoBuf.ProtoReader.EndSubItem(val, b);
-						obj2.Add(item);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerObtainFurniture obj3 = new global::TalneZa.ServerObtainFurniture();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.ServerObtainFurniture instance = new global::TalneZa.ServerObtainFurniture();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.ServerObtainFurniture obj4 = new global::TalneZa.ServerObtainFurniture();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				global::TalneZa.ServerObtainFurniture instance = new global::TalneZa.ServerObtainFurniture();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.ServerCoinUpdate a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.ServerCoinUpdate obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.ServerCoinUpdate))
+			if (obj.GetType() != typeof(global::TalneZa.ServerCoinUpdate))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerCoinUpdate), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerCoinUpdate), obj.GetType());
 			}
 			// Every currency field is left out when zero, so an all-zero update writes only the
 			// kept unknown fields. On read, an absent field keeps the value the object already
 			// holds.
-			int val = a.gold;
-			if (val != 0)
+			int gold = obj.gold;
+			if (gold != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(gold, dest);
 			}
-			int val2 = a.gem;
-			if (val2 != 0)
+			int gem = obj.gem;
+			if (gem != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(gem, dest);
 			}
-			int val3 = a.coin;
-			if (val3 != 0)
+			int coin = obj.coin;
+			if (coin != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(coin, dest);
 			}
-			int val4 = a.charm;
-			if (val4 != 0)
+			int charm = obj.charm;
+			if (charm != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val4, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(charm, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.ServerCoinUpdate Read(global::TalneZa.ServerCoinUpdate a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.ServerCoinUpdate Read(global::TalneZa.ServerCoinUpdate value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				int val;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerCoinUpdate obj = new global::TalneZa.ServerCoinUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.ServerCoinUpdate instance = new global::TalneZa.ServerCoinUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.gold = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.gold = val;
 					break;
 				case 2:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerCoinUpdate obj2 = new global::TalneZa.ServerCoinUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.ServerCoinUpdate instance = new global::TalneZa.ServerCoinUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.gem = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.gem = val;
 					break;
 				case 3:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerCoinUpdate obj3 = new global::TalneZa.ServerCoinUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.ServerCoinUpdate instance = new global::TalneZa.ServerCoinUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.coin = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.coin = val;
 					break;
 				case 4:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerCoinUpdate obj4 = new global::TalneZa.ServerCoinUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-						a = obj4;
+						global::TalneZa.ServerCoinUpdate instance = new global::TalneZa.ServerCoinUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.charm = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.charm = val;
 					break;
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerCoinUpdate obj5 = new global::TalneZa.ServerCoinUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-						a = obj5;
+						global::TalneZa.ServerCoinUpdate instance = new global::TalneZa.ServerCoinUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.ServerCoinUpdate obj6 = new global::TalneZa.ServerCoinUpdate();
-				global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
-				a = obj6;
+				global::TalneZa.ServerCoinUpdate instance = new global::TalneZa.ServerCoinUpdate();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.ItemUpdate a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.ItemUpdate obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.ItemUpdate))
+			if (obj.GetType() != typeof(global::TalneZa.ItemUpdate))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ItemUpdate), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ItemUpdate), obj.GetType());
 			}
-			int val = a.itemId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+			int itemId = obj.itemId;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
 			// itemId and itemNum are always written, while id is written only when it is nonzero.
-			int val2 = a.itemNum;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
-			int val3 = a.id;
-			if (val3 != 0)
+			int itemNum = obj.itemNum;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(itemNum, dest);
+			int id = obj.id;
+			if (id != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val3, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.ItemUpdate Read(global::TalneZa.ItemUpdate a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.ItemUpdate Read(global::TalneZa.ItemUpdate value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				int val;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ItemUpdate obj = new global::TalneZa.ItemUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.ItemUpdate instance = new global::TalneZa.ItemUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.itemId = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.itemId = val;
 					break;
 				case 2:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ItemUpdate obj2 = new global::TalneZa.ItemUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.ItemUpdate instance = new global::TalneZa.ItemUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.itemNum = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.itemNum = val;
 					break;
 				case 3:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ItemUpdate obj3 = new global::TalneZa.ItemUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.ItemUpdate instance = new global::TalneZa.ItemUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.id = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.id = val;
 					break;
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ItemUpdate obj4 = new global::TalneZa.ItemUpdate();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-						a = obj4;
+						global::TalneZa.ItemUpdate instance = new global::TalneZa.ItemUpdate();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.ItemUpdate obj5 = new global::TalneZa.ItemUpdate();
-				global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-				a = obj5;
+				global::TalneZa.ItemUpdate instance = new global::TalneZa.ItemUpdate();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.EventFinishRewardsResponse a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.EventFinishRewardsResponse obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.EventFinishRewardsResponse))
+			if (obj.GetType() != typeof(global::TalneZa.EventFinishRewardsResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventFinishRewardsResponse), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventFinishRewardsResponse), obj.GetType());
 			}
-			List<global::TalneZa.ItemUpdate> itemList = a.itemList;
-			if (itemList == null)
+			List<global::TalneZa.ItemUpdate> itemList = obj.itemList;
+			if (itemList != null)
 			{
-			}
-			else
-			{
-				List<global::TalneZa.ItemUpdate> list = itemList;
-				foreach (global::TalneZa.ItemUpdate item in list)
+				foreach (global::TalneZa.ItemUpdate item in itemList)
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)2, b);
-					global::ProtoBuf.SubItemToken val = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
-					Write(item, b);
-					global::ProtoBuf.ProtoWriter.EndSubItem(val, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			// id is written after the item list, so its field-2 entry follows every field-1 entry
 			// on the wire. The reader accepts either order.
-			int val2 = a.id;
-			if (val2 != 0)
+			int id = obj.id;
+			if (id != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.EventFinishRewardsResponse Read(global::TalneZa.EventFinishRewardsResponse a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.EventFinishRewardsResponse Read(global::TalneZa.EventFinishRewardsResponse value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishRewardsResponse obj = new global::TalneZa.EventFinishRewardsResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.EventFinishRewardsResponse instance = new global::TalneZa.EventFinishRewardsResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					List<global::TalneZa.ItemUpdate> list = a.itemList;
+					List<global::TalneZa.ItemUpdate> list = value.itemList;
 					if (list == null)
 					{
 						list = new List<global::TalneZa.ItemUpdate>();
 					}
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::TalneZa.ItemUpdate> obj2 = list;
-						global::ProtoBuf.SubItemToken val = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						global::TalneZa.ItemUpdate item = Read((global::TalneZa.ItemUpdate)null, b);
-						global::ProtoBuf.ProtoReader.EndSubItem(val, b);
-						obj2.Add(item);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::TalneZa.ItemUpdate item = Read((global::TalneZa.ItemUpdate)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				case 2:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishRewardsResponse obj3 = new global::TalneZa.EventFinishRewardsResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.EventFinishRewardsResponse instance = new global::TalneZa.EventFinishRewardsResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					int val2 = b.ReadInt32();
-					a.id = val2;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					int val = source.ReadInt32();
+					value.id = val;
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.EventFinishRewardsResponse obj4 = new global::TalneZa.EventFinishRewardsResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-						a = obj4;
+						global::TalneZa.EventFinishRewardsResponse instance = new global::TalneZa.EventFinishRewardsResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.EventFinishRewardsResponse obj5 = new global::TalneZa.EventFinishRewardsResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
-				a = obj5;
+				global::TalneZa.EventFinishRewardsResponse instance = new global::TalneZa.EventFinishRewardsResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.ExpressionRequest a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.ExpressionRequest obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.ExpressionRequest))
+			if (obj.GetType() != typeof(global::TalneZa.ExpressionRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ExpressionRequest), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ExpressionRequest), obj.GetType());
 			}
-			int val = a.expressionId;
+			int expressionId = obj.expressionId;
 			// expressionId is written even when it is zero.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(expressionId, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.ExpressionRequest Read(global::TalneZa.ExpressionRequest a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.ExpressionRequest Read(global::TalneZa.ExpressionRequest value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ExpressionRequest obj = new global::TalneZa.ExpressionRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.ExpressionRequest instance = new global::TalneZa.ExpressionRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					int val = b.ReadInt32();
-					a.expressionId = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					int val = source.ReadInt32();
+					value.expressionId = val;
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ExpressionRequest obj2 = new global::TalneZa.ExpressionRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.ExpressionRequest instance = new global::TalneZa.ExpressionRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.ExpressionRequest obj3 = new global::TalneZa.ExpressionRequest();
-				global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-				a = obj3;
+				global::TalneZa.ExpressionRequest instance = new global::TalneZa.ExpressionRequest();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.ExpressionResponse a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.ExpressionResponse obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.ExpressionResponse))
+			if (obj.GetType() != typeof(global::TalneZa.ExpressionResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ExpressionResponse), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ExpressionResponse), obj.GetType());
 			}
-			int val = a.expressionId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+			int expressionId = obj.expressionId;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(expressionId, dest);
 			// sourceId is a 64-bit zigzag varint. A value of -2 is written as 10 03, the field-2
 			// tag followed by the zigzag value 3.
-			long val2 = a.sourceId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(val2, b);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			long sourceId = obj.sourceId;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(sourceId, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.ExpressionResponse Read(global::TalneZa.ExpressionResponse a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.ExpressionResponse Read(global::TalneZa.ExpressionResponse value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ExpressionResponse obj = new global::TalneZa.ExpressionResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.ExpressionResponse instance = new global::TalneZa.ExpressionResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					int val = b.ReadInt32();
-					a.expressionId = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					int val = source.ReadInt32();
+					value.expressionId = val;
 					break;
 				}
 				case 2:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ExpressionResponse obj2 = new global::TalneZa.ExpressionResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.ExpressionResponse instance = new global::TalneZa.ExpressionResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					// ReadInt64 under the same hint decodes the zigzag form written above.
-					long val2 = b.ReadInt64();
-					a.sourceId = val2;
+					long val = source.ReadInt64();
+					value.sourceId = val;
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ExpressionResponse obj3 = new global::TalneZa.ExpressionResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.ExpressionResponse instance = new global::TalneZa.ExpressionResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.ExpressionResponse obj4 = new global::TalneZa.ExpressionResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				global::TalneZa.ExpressionResponse instance = new global::TalneZa.ExpressionResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.ServerAchieveRequest a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.ServerAchieveRequest obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.ServerAchieveRequest))
+			if (obj.GetType() != typeof(global::TalneZa.ServerAchieveRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerAchieveRequest), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerAchieveRequest), obj.GetType());
 			}
 			// mergeFurni and furnitureTotal are both omitted when zero.
-			int val = a.mergeFurni;
-			if (val != 0)
+			int mergeFurni = obj.mergeFurni;
+			if (mergeFurni != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(mergeFurni, dest);
 			}
-			int val2 = a.furnitureTotal;
-			if (val2 != 0)
+			int furnitureTotal = obj.furnitureTotal;
+			if (furnitureTotal != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)8, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(val2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(furnitureTotal, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.ServerAchieveRequest Read(global::TalneZa.ServerAchieveRequest a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.ServerAchieveRequest Read(global::TalneZa.ServerAchieveRequest value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				int val;
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerAchieveRequest obj = new global::TalneZa.ServerAchieveRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.ServerAchieveRequest instance = new global::TalneZa.ServerAchieveRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.mergeFurni = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.mergeFurni = val;
 					break;
 				case 2:
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerAchieveRequest obj2 = new global::TalneZa.ServerAchieveRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.ServerAchieveRequest instance = new global::TalneZa.ServerAchieveRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					val = b.ReadInt32();
-					a.furnitureTotal = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					val = source.ReadInt32();
+					value.furnitureTotal = val;
 					break;
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.ServerAchieveRequest obj3 = new global::TalneZa.ServerAchieveRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.ServerAchieveRequest instance = new global::TalneZa.ServerAchieveRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.ServerAchieveRequest obj4 = new global::TalneZa.ServerAchieveRequest();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				global::TalneZa.ServerAchieveRequest instance = new global::TalneZa.ServerAchieveRequest();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(global::TalneZa.SynchronizeMapInter a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::TalneZa.SynchronizeMapInter obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::TalneZa.SynchronizeMapInter))
+			if (obj.GetType() != typeof(global::TalneZa.SynchronizeMapInter))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.SynchronizeMapInter), a.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.SynchronizeMapInter), obj.GetType());
 			}
-			long val = a.userId;
+			long userId = obj.userId;
 			// userId is always written as a zigzag 64-bit value, including 0.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)8, b);
-			global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
-			string text = a.name;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(userId, dest);
+			string text = obj.name;
 			// Both null and "" are left out, so after a round trip the reader leaves name
 			// unchanged in either case.
-			if (text == null)
+			if (text != null && text != "")
 			{
-			}
-			else if (!(text == ""))
-			{
-				// Wire type 2 writes a length prefix followed by the UTF-8 bytes. For example,
+				// A String field writes a length prefix followed by the UTF-8 bytes. For example,
 				// "ab" becomes 12 02 61 62.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, b);
-				global::ProtoBuf.ProtoWriter.WriteString(text, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-		private static global::TalneZa.SynchronizeMapInter Read(global::TalneZa.SynchronizeMapInter a, global::ProtoBuf.ProtoReader b)
+		private static global::TalneZa.SynchronizeMapInter Read(global::TalneZa.SynchronizeMapInter value, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.SynchronizeMapInter obj = new global::TalneZa.SynchronizeMapInter();
-						global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-						a = obj;
+						global::TalneZa.SynchronizeMapInter instance = new global::TalneZa.SynchronizeMapInter();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.Hint((global::ProtoBuf.WireType)8);
-					long val = b.ReadInt64();
-					a.userId = val;
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					long val = source.ReadInt64();
+					value.userId = val;
 					break;
 				}
 				case 2:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.SynchronizeMapInter obj2 = new global::TalneZa.SynchronizeMapInter();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						global::TalneZa.SynchronizeMapInter instance = new global::TalneZa.SynchronizeMapInter();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					string text = b.ReadString();
+					string text = source.ReadString();
 					// name is assigned only when the result is non-null. Otherwise it keeps its
 					// prior value.
 					if (text != null)
 					{
-						a.name = text;
+						value.name = text;
 					}
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (value == null)
 					{
-						global::TalneZa.SynchronizeMapInter obj3 = new global::TalneZa.SynchronizeMapInter();
-						global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						global::TalneZa.SynchronizeMapInter instance = new global::TalneZa.SynchronizeMapInter();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+						value = instance;
 					}
-					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					source.AppendExtensionData(value);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
-				global::TalneZa.SynchronizeMapInter obj4 = new global::TalneZa.SynchronizeMapInter();
-				global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				global::TalneZa.SynchronizeMapInter instance = new global::TalneZa.SynchronizeMapInter();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+				value = instance;
 			}
-			return a;
+			return value;
 		}
 }
