@@ -177,35 +177,35 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapsack), obj.GetType());
         }
         {
-            int num0 = obj.id;
+            int id = obj.id;
             // SignedVariant is zigzag encoding, so small negative ids stay short. For example, -1
             // goes out as 1 and 1 goes out as 2.
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
-            int num1 = obj.itemId;
+            ProtoWriter.WriteInt32(id, dest);
+            int itemId = obj.itemId;
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
-            int num2 = obj.coordinate;
+            ProtoWriter.WriteInt32(itemId, dest);
+            int coordinate = obj.coordinate;
             // coordinate is the one field sent as a plain varint. A negative value therefore takes
             // the full ten bytes. The reader's case 3 gives no hint, which matches this encoding.
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
-            int num3 = obj.shape;
+            ProtoWriter.WriteInt32(coordinate, dest);
+            int shape = obj.shape;
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
-            int num4 = obj.num;
+            ProtoWriter.WriteInt32(shape, dest);
+            int num = obj.num;
             // Zero is skipped. A reader that finds field 5 absent leaves num as it was, which is 0
             // for a freshly created instance, so zero still comes back as zero.
-            if (num4 != 0)
+            if (num != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(num4, dest);
+                ProtoWriter.WriteInt32(num, dest);
             }
-            int num5 = obj.type;
-            if (num5 != 0)
+            int type = obj.type;
+            if (type != 0)
             {
                 ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(num5, dest);
+                ProtoWriter.WriteInt32(type, dest);
             }
             // Unknown fields kept from an earlier read are written last, after all known fields.
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -318,12 +318,12 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.EventInfo), obj.GetType());
         }
         {
-            int num0 = obj.id;
+            int id = obj.id;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
-            int num1 = obj.times;
+            ProtoWriter.WriteInt32(id, dest);
+            int times = obj.times;
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(times, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
@@ -390,51 +390,49 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerLoginResponse), obj.GetType());
         }
         {
-            global::TalneZa.RoleBase vr0x = obj.roleBase;
+            global::TalneZa.RoleBase roleBase = obj.roleBase;
             // A null roleBase writes nothing for field 1. On reading, the roleBase then stays as
             // it was.
-            if (vr0x != null) {
+            if (roleBase != null) {
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                SubItemToken token0 = ProtoWriter.StartSubItem(vr0x, dest);
-                Write(vr0x, dest);
-                ProtoWriter.EndSubItem(token0, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(roleBase, dest);
+                Write(roleBase, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
-            var list = (obj.mapknaList as List<global::TalneZa.MapKnapsack>);
+            var list = obj.mapknaList;
             if (list != null) {
-                var tmp1 = list as List<global::TalneZa.MapKnapsack>;
                 // Each list item gets its own field header and length prefix, so the list is not
                 // packed. An empty list writes nothing, and the reader cannot tell an empty list
                 // from an absent one.
-                foreach(var item in tmp1) {
+                foreach(var item in list) {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(token1, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         {
-            var list = (obj.furknaList as List<global::TalneZa.MapKnapsack>);
+            var list = obj.furknaList;
             if (list != null) {
-                var tmp1 = list as List<global::TalneZa.MapKnapsack>;
-                foreach(var item in tmp1) {
+                foreach(var item in list) {
                     ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(token1, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         {
-            List<global::TalneZa.EventInfo> vr4x = obj.eventList;
-            if (vr4x != null) {
-                foreach(var vr5x in vr4x) {
+            List<global::TalneZa.EventInfo> eventList = obj.eventList;
+            if (eventList != null) {
+                foreach(var item in eventList) {
                     ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(vr5x, dest);
-                    Write(vr5x, dest);
-                    ProtoWriter.EndSubItem(token2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -459,13 +457,13 @@ public sealed partial class TalneZaSerializer : TypeModel
                     }
                     // The existing roleBase is passed in, so a repeated field 1 merges into the
                     // same object instead of replacing it.
-                    global::TalneZa.RoleBase vr0x = value.roleBase;
-                    SubItemToken token0 = ProtoReader.StartSubItem(source);
-                    global::TalneZa.RoleBase vr1x = Read(vr0x, source);
-                    ProtoReader.EndSubItem(token0, source);
+                    global::TalneZa.RoleBase roleBase = value.roleBase;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    global::TalneZa.RoleBase result = Read(roleBase, source);
+                    ProtoReader.EndSubItem(token, source);
                     // Read never returns null, so this assignment always happens.
-                    if (vr1x != null) {
-                        value.roleBase = vr1x;
+                    if (result != null) {
+                        value.roleBase = result;
                     }
                     break;
                 }
@@ -476,24 +474,23 @@ public sealed partial class TalneZaSerializer : TypeModel
                         value = instance;
                     }
                     {
-                        List<global::TalneZa.MapKnapsack> vr2x_single = (value.mapknaList as List<global::TalneZa.MapKnapsack>);
-                        if (vr2x_single == null) {
-                            vr2x_single = new List<global::TalneZa.MapKnapsack>();
+                        List<global::TalneZa.MapKnapsack> list = value.mapknaList;
+                        if (list == null) {
+                            list = new List<global::TalneZa.MapKnapsack>();
                         }
                         // The number of the field being read is remembered so the loop can keep
                         // consuming items only while the next header carries the same number.
-                        int num2 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
                             {
-                                List<global::TalneZa.MapKnapsack> colvr0x = vr2x_single;
-                                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 // Each item is read into a fresh object, passing null, so items
                                 // never merge into one another.
-                                global::TalneZa.MapKnapsack vr3x = Read((global::TalneZa.MapKnapsack)null, source);
-                                ProtoReader.EndSubItem(token1, source);
-                                colvr0x.Add(vr3x);
+                                global::TalneZa.MapKnapsack item = Read((global::TalneZa.MapKnapsack)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
-                        } while (source.TryReadFieldHeader(num2));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 }
@@ -504,20 +501,19 @@ public sealed partial class TalneZaSerializer : TypeModel
                         value = instance;
                     }
                     {
-                        List<global::TalneZa.MapKnapsack> vr2x_single = (value.furknaList as List<global::TalneZa.MapKnapsack>);
-                        if (vr2x_single == null) {
-                            vr2x_single = new List<global::TalneZa.MapKnapsack>();
+                        List<global::TalneZa.MapKnapsack> list = value.furknaList;
+                        if (list == null) {
+                            list = new List<global::TalneZa.MapKnapsack>();
                         }
-                        int num2 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
                             {
-                                List<global::TalneZa.MapKnapsack> colvr0x = vr2x_single;
-                                SubItemToken token1 = ProtoReader.StartSubItem(source);
-                                global::TalneZa.MapKnapsack vr3x = Read((global::TalneZa.MapKnapsack)null, source);
-                                ProtoReader.EndSubItem(token1, source);
-                                colvr0x.Add(vr3x);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                global::TalneZa.MapKnapsack item = Read((global::TalneZa.MapKnapsack)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
-                        } while (source.TryReadFieldHeader(num2));
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 }
@@ -527,20 +523,19 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<global::TalneZa.EventInfo> vr4x = value.eventList;
-                    if (vr4x == null) {
-                        vr4x = new List<global::TalneZa.EventInfo>();
+                    List<global::TalneZa.EventInfo> list = value.eventList;
+                    if (list == null) {
+                        list = new List<global::TalneZa.EventInfo>();
                     }
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
                         {
-                            List<global::TalneZa.EventInfo> colvr0x = vr4x;
-                            SubItemToken token0 = ProtoReader.StartSubItem(source);
-                            global::TalneZa.EventInfo vr5x = Read((global::TalneZa.EventInfo)null, source);
-                            ProtoReader.EndSubItem(token0, source);
-                            colvr0x.Add(vr5x);
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::TalneZa.EventInfo item = Read((global::TalneZa.EventInfo)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
                         }
-                    } while (source.TryReadFieldHeader(num2));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default: {
@@ -573,39 +568,39 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.LoginResponse), obj.GetType());
         }
         {
-            long num0 = obj.userId;
+            long userId = obj.userId;
             // The 64-bit id is zigzag-encoded, and the reader's case 1 hints the same encoding.
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
+            ProtoWriter.WriteInt64(userId, dest);
         }
         {
-            global::TalneZa.RoleBase vr1x = obj.roleBase;
-            if (vr1x != null) {
+            global::TalneZa.RoleBase roleBase = obj.roleBase;
+            if (roleBase != null) {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                SubItemToken token0 = ProtoWriter.StartSubItem(vr1x, dest);
-                Write(vr1x, dest);
-                ProtoWriter.EndSubItem(token0, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(roleBase, dest);
+                Write(roleBase, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
-            List<global::TalneZa.MapKnapsack> vr2x = obj.mapKnapsackList;
-            if (vr2x != null) {
-                foreach(var vr3x in vr2x) {
+            List<global::TalneZa.MapKnapsack> mapKnapsackList = obj.mapKnapsackList;
+            if (mapKnapsackList != null) {
+                foreach(var item in mapKnapsackList) {
                     ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(vr3x, dest);
-                    Write(vr3x, dest);
-                    ProtoWriter.EndSubItem(token1, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         {
-            List<global::TalneZa.EventInfo> vr4x = obj.eventList;
-            if (vr4x != null) {
-                foreach(var vr5x in vr4x) {
+            List<global::TalneZa.EventInfo> eventList = obj.eventList;
+            if (eventList != null) {
+                foreach(var item in eventList) {
                     ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(vr5x, dest);
-                    Write(vr5x, dest);
-                    ProtoWriter.EndSubItem(token2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -639,13 +634,13 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    global::TalneZa.RoleBase vr1x = value.roleBase;
-                    SubItemToken token0 = ProtoReader.StartSubItem(source);
+                    global::TalneZa.RoleBase roleBase = value.roleBase;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     // Merges into any existing roleBase rather than replacing it.
-                    global::TalneZa.RoleBase vr2x = Read(vr1x, source);
-                    ProtoReader.EndSubItem(token0, source);
-                    if (vr2x != null) {
-                        value.roleBase = vr2x;
+                    global::TalneZa.RoleBase result = Read(roleBase, source);
+                    ProtoReader.EndSubItem(token, source);
+                    if (result != null) {
+                        value.roleBase = result;
                     }
                     break;
                 }
@@ -655,20 +650,19 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<global::TalneZa.MapKnapsack> vr3x = value.mapKnapsackList;
-                    if (vr3x == null) {
-                        vr3x = new List<global::TalneZa.MapKnapsack>();
+                    List<global::TalneZa.MapKnapsack> list = value.mapKnapsackList;
+                    if (list == null) {
+                        list = new List<global::TalneZa.MapKnapsack>();
                     }
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
                         {
-                            List<global::TalneZa.MapKnapsack> colvr0x = vr3x;
-                            SubItemToken token1 = ProtoReader.StartSubItem(source);
-                            global::TalneZa.MapKnapsack vr4x = Read((global::TalneZa.MapKnapsack)null, source);
-                            ProtoReader.EndSubItem(token1, source);
-                            colvr0x.Add(vr4x);
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::TalneZa.MapKnapsack item = Read((global::TalneZa.MapKnapsack)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
                         }
-                    } while (source.TryReadFieldHeader(num2));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 case 4: {
@@ -677,20 +671,19 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<global::TalneZa.EventInfo> vr5x = value.eventList;
-                    if (vr5x == null) {
-                        vr5x = new List<global::TalneZa.EventInfo>();
+                    List<global::TalneZa.EventInfo> list = value.eventList;
+                    if (list == null) {
+                        list = new List<global::TalneZa.EventInfo>();
                     }
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
                         {
-                            List<global::TalneZa.EventInfo> colvr0x = vr5x;
-                            SubItemToken token2 = ProtoReader.StartSubItem(source);
-                            global::TalneZa.EventInfo vr6x = Read((global::TalneZa.EventInfo)null, source);
-                            ProtoReader.EndSubItem(token2, source);
-                            colvr0x.Add(vr6x);
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            global::TalneZa.EventInfo item = Read((global::TalneZa.EventInfo)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
                         }
-                    } while (source.TryReadFieldHeader(num2));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default: {
@@ -723,13 +716,13 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ChatRequest), obj.GetType());
         }
         {
-            int num0 = obj.channelId;
+            int channelId = obj.channelId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
-            string vr1x = obj.context;
-            if (vr1x != null) {
+            ProtoWriter.WriteInt32(channelId, dest);
+            string context = obj.context;
+            if (context != null) {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr1x, dest);
+                ProtoWriter.WriteString(context, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -797,21 +790,21 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ChatResponse), obj.GetType());
         }
         {
-            long num0 = obj.userId;
+            long userId = obj.userId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
-            int num1 = obj.channelId;
+            ProtoWriter.WriteInt64(userId, dest);
+            int channelId = obj.channelId;
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
-            string vr2x = obj.name;
-            if (vr2x != null) {
+            ProtoWriter.WriteInt32(channelId, dest);
+            string name = obj.name;
+            if (name != null) {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr2x, dest);
+                ProtoWriter.WriteString(name, dest);
             }
-            string vr3x = obj.context;
-            if (vr3x != null) {
+            string context = obj.context;
+            if (context != null) {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr3x, dest);
+                ProtoWriter.WriteString(context, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -901,15 +894,15 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ErrorResponse), obj.GetType());
         }
         {
-            int num0 = obj.code;
+            int code = obj.code;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
-            string vr1x = obj.msg;
+            ProtoWriter.WriteInt32(code, dest);
+            string msg = obj.msg;
             // Unlike the chat messages, an empty msg is skipped as well as a null one. A reader
             // therefore sees no field 2 and keeps whatever msg it already had.
-            if (vr1x != null && vr1x != "") {
+            if (msg != null && msg != "") {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr1x, dest);
+                ProtoWriter.WriteString(msg, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -976,25 +969,25 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.Coordinate), obj.GetType());
         }
         {
-            long num0 = obj.userId;
+            long userId = obj.userId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
-            List<int> vr1x = obj.coordinateList;
-            if (vr1x != null) {
-                foreach(var item in vr1x) {
+            ProtoWriter.WriteInt64(userId, dest);
+            List<int> coordinateList = obj.coordinateList;
+            if (coordinateList != null) {
+                foreach(var item in coordinateList) {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
             }
-            string vr2x = obj.name;
-            if (vr2x != null && vr2x != "") {
+            string name = obj.name;
+            if (name != null && name != "") {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr2x, dest);
+                ProtoWriter.WriteString(name, dest);
             }
-            string vr3x = obj.avatar;
-            if (vr3x != null && vr3x != "") {
+            string avatar = obj.avatar;
+            if (avatar != null && avatar != "") {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr3x, dest);
+                ProtoWriter.WriteString(avatar, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1082,20 +1075,20 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapInterRequest), obj.GetType());
         }
         {
-            int num0 = obj.mapId;
+            int mapId = obj.mapId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
-            long num1 = obj.targetUserId;
-            if (num1 != 0)
+            ProtoWriter.WriteInt32(mapId, dest);
+            long targetUserId = obj.targetUserId;
+            if (targetUserId != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt64(num1, dest);
+                ProtoWriter.WriteInt64(targetUserId, dest);
             }
-            int num2 = obj.type;
-            if (num2 != 0)
+            int type = obj.type;
+            if (type != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(num2, dest);
+                ProtoWriter.WriteInt32(type, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1172,13 +1165,13 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapAllCoordinateResponse), obj.GetType());
         }
         {
-            List<global::TalneZa.Coordinate> vr0x = obj.allList;
-            if (vr0x != null) {
-                foreach(var item in vr0x) {
+            List<global::TalneZa.Coordinate> allList = obj.allList;
+            if (allList != null) {
+                foreach(var item in allList) {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    SubItemToken token0 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(token0, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -1200,17 +1193,17 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<global::TalneZa.Coordinate> vr0x = value.allList;
-                    if (vr0x == null) {
-                        vr0x = new List<global::TalneZa.Coordinate>();
+                    List<global::TalneZa.Coordinate> list = value.allList;
+                    if (list == null) {
+                        list = new List<global::TalneZa.Coordinate>();
                     }
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
-                        SubItemToken token0 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         global::TalneZa.Coordinate item = Read((global::TalneZa.Coordinate)null, source);
-                        ProtoReader.EndSubItem(token0, source);
-                        vr0x.Add(item);
-                    } while (source.TryReadFieldHeader(num2));
+                        ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default: {
@@ -1242,16 +1235,16 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapKnapspackReponse), obj.GetType());
         }
         {
-            long num0 = obj.targetUserId;
+            long targetUserId = obj.targetUserId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
-            List<global::TalneZa.MapKnapsack> vr1x = obj.mapknapsackList;
-            if (vr1x != null) {
-                foreach(var item in vr1x) {
+            ProtoWriter.WriteInt64(targetUserId, dest);
+            List<global::TalneZa.MapKnapsack> mapknapsackList = obj.mapknapsackList;
+            if (mapknapsackList != null) {
+                foreach(var item in mapknapsackList) {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(token1, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -1284,17 +1277,17 @@ public sealed partial class TalneZaSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         value = instance;
                     }
-                    List<global::TalneZa.MapKnapsack> vr1x = value.mapknapsackList;
-                    if (vr1x == null) {
-                        vr1x = new List<global::TalneZa.MapKnapsack>();
+                    List<global::TalneZa.MapKnapsack> list = value.mapknapsackList;
+                    if (list == null) {
+                        list = new List<global::TalneZa.MapKnapsack>();
                     }
-                    int num2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
-                        SubItemToken token1 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         global::TalneZa.MapKnapsack item = Read((global::TalneZa.MapKnapsack)null, source);
-                        ProtoReader.EndSubItem(token1, source);
-                        vr1x.Add(item);
-                    } while (source.TryReadFieldHeader(num2));
+                        ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default: {
@@ -1326,21 +1319,21 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapInterResponse), obj.GetType());
         }
         {
-            long num0 = obj.userId;
+            long userId = obj.userId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
-            int num1 = obj.coordinate;
+            ProtoWriter.WriteInt64(userId, dest);
+            int coordinate = obj.coordinate;
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
-            string vr2x = obj.name;
-            if (vr2x != null && vr2x != "") {
+            ProtoWriter.WriteInt32(coordinate, dest);
+            string name = obj.name;
+            if (name != null && name != "") {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr2x, dest);
+                ProtoWriter.WriteString(name, dest);
             }
-            string vr3x = obj.avatar;
-            if (vr3x != null && vr3x != "") {
+            string avatar = obj.avatar;
+            if (avatar != null && avatar != "") {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr3x, dest);
+                ProtoWriter.WriteString(avatar, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1429,17 +1422,17 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapInterSuccessResponse), obj.GetType());
         }
         {
-            int num0 = obj.mapId;
+            int mapId = obj.mapId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
-            long num1 = obj.targetId;
+            ProtoWriter.WriteInt32(mapId, dest);
+            long targetId = obj.targetId;
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num1, dest);
-            int num2 = obj.type;
-            if (num2 != 0)
+            ProtoWriter.WriteInt64(targetId, dest);
+            int type = obj.type;
+            if (type != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
-                ProtoWriter.WriteInt32(num2, dest);
+                ProtoWriter.WriteInt32(type, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1516,24 +1509,24 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerMapInter), obj.GetType());
         }
         {
-            long num0 = obj.userId;
+            long userId = obj.userId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
-            int num1 = obj.socket;
+            ProtoWriter.WriteInt64(userId, dest);
+            int socket = obj.socket;
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
-            int num2 = obj.coordinate;
+            ProtoWriter.WriteInt32(socket, dest);
+            int coordinate = obj.coordinate;
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
-            string vr3x = obj.name;
-            if (vr3x != null && vr3x != "") {
+            ProtoWriter.WriteInt32(coordinate, dest);
+            string name = obj.name;
+            if (name != null && name != "") {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr3x, dest);
+                ProtoWriter.WriteString(name, dest);
             }
-            string vr4x = obj.avatar;
-            if (vr4x != null && vr4x != "") {
+            string avatar = obj.avatar;
+            if (avatar != null && avatar != "") {
                 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(vr4x, dest);
+                ProtoWriter.WriteString(avatar, dest);
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1632,9 +1625,9 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapSynchronizeRequest), obj.GetType());
         }
         {
-            List<int> vr0x = obj.coordinateList;
-            if (vr0x != null) {
-                foreach(var item in vr0x) {
+            List<int> coordinateList = obj.coordinateList;
+            if (coordinateList != null) {
+                foreach(var item in coordinateList) {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
@@ -1690,12 +1683,12 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapSynchronizeResponse), obj.GetType());
         }
         {
-            long num0 = obj.userId;
+            long userId = obj.userId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
-            List<int> vr1x = obj.coordinateList;
-            if (vr1x != null) {
-                foreach(var item in vr1x) {
+            ProtoWriter.WriteInt64(userId, dest);
+            List<int> coordinateList = obj.coordinateList;
+            if (coordinateList != null) {
+                foreach(var item in coordinateList) {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
@@ -1762,9 +1755,9 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MapExitResponse), obj.GetType());
         }
         {
-            long num0 = obj.userId;
+            long userId = obj.userId;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt64(num0, dest);
+            ProtoWriter.WriteInt64(userId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -1818,9 +1811,9 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.MergeFuniSingleRequest), obj.GetType());
         }
         {
-            int num0 = obj.id;
+            int id = obj.id;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -1940,22 +1933,22 @@ public sealed partial class TalneZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TalneZa.ServerKnapUpdateRequest), obj.GetType());
         }
         {
-            List<global::TalneZa.MapKnapsack> vr0x = obj.mapUpdateList;
-            if (vr0x != null) {
-                foreach(var item in vr0x) {
+            List<global::TalneZa.MapKnapsack> mapUpdateList = obj.mapUpdateList;
+            if (mapUpdateList != null) {
+                foreach(var item in mapUpdateList) {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    SubItemToken token0 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(token0, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            List<global::TalneZa.MapKnapsack> vr1x = obj.furUpdateList;
-            if (vr1x != null) {
-                foreach(var item in vr1x) {
+            List<global::TalneZa.MapKnapsack> furUpdateList = obj.furUpdateList;
+            if (furUpdateList != null) {
+                foreach(var item in furUpdateList) {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(token1, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
