@@ -1,6 +1,5 @@
 using TalneZa;
 	using pb = global::ProtoBuf;
-	using pbc = global::ProtoBuf.Compiler;
 	using pbd = global::ProtoBuf.Meta;
 	public sealed partial class TalneZaSerializer : pbd.TypeModel {
 
@@ -9,21 +8,21 @@ using TalneZa;
 			// as the base type, so any derived instance is rejected before a byte is written.
 			if(instance.GetType() != typeof(GetReplyMsgResponse))pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetReplyMsgResponse), instance.GetType());
 			{ // targetId
-				var val__ = instance.targetId;
+				var value = instance.targetId;
 				// SignedVariant is zigzag: -1 goes out as 1, 1 as 2 and -2 as 3, so small
 				// negatives take one byte. Value fields are written even when zero.
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			{ // id
-				var val__ = instance.id;
+				var value = instance.id;
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			{ // replyCount
-				var val__ = instance.replyCount;
+				var value = instance.replyCount;
 				pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			// A null list writes nothing, and so does an empty one, so a reader cannot tell them
 			// apart.
@@ -34,11 +33,11 @@ using TalneZa;
 					pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, dest);
 					// The token must be passed to EndSubItem on the same writer. It closes the
 					// length-prefixed block around the nested message.
-					pb::SubItemToken token__ = pb::ProtoWriter.StartSubItem(val, dest);
+					pb::SubItemToken token = pb::ProtoWriter.StartSubItem(val, dest);
 					{
 						Write(val, dest);
 					}
-					pb::ProtoWriter.EndSubItem(token__, dest);
+					pb::ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			// Unknown fields kept from an earlier read go out after the known ones, so a round
@@ -63,8 +62,8 @@ using TalneZa;
 						// Must match the zigzag encoding used by Write. Without the hint the
 						// varint is decoded as plain, so wire value 1 reads as 1 instead of -1.
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.targetId = xx__;
+						var value = source.ReadInt64();
+						instance.targetId = value;
 						break;
 					}
 					case 2: {
@@ -73,8 +72,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.id = xx__;
+						var value = source.ReadInt64();
+						instance.id = value;
 						break;
 					}
 					case 3: {
@@ -83,8 +82,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.replyCount = xx__;
+						var value = source.ReadInt32();
+						instance.replyCount = value;
 						break;
 					}
 					case 4: {
@@ -92,23 +91,22 @@ using TalneZa;
 							instance = new GetReplyMsgResponse();
 							pb::ProtoReader.NoteObject(instance, source);
 						}
-						var field = instance.replyList;
-						if(field == null) field = new global::System.Collections.Generic.List<ReplyMsg>();
+						var list = instance.replyList;
+						if(list == null) list = new global::System.Collections.Generic.List<ReplyMsg>();
 						// Keeps the header's number so the loop below reads on while the next
 						// field repeats it. Entries split up by other fields come back through
 						// this case.
-						int argFieldNumber = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do {
-							global::System.Collections.Generic.List<ReplyMsg> bound__ = field;
 							// Each element is length-prefixed; EndSubItem hands the reader back to
 							// the outer message at the end of that element's bytes.
-							pb::SubItemToken token__ = pb::ProtoReader.StartSubItem(source);
+							pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
 							// A null argument makes the element reader create a fresh object for
 							// every entry.
-							var xx__ = (ReplyMsg)Read((ReplyMsg)null, source);
-							pb::ProtoReader.EndSubItem(token__, source);
-							bound__.Add(xx__);
-						} while (source.TryReadFieldHeader(argFieldNumber));
+							var item = Read((ReplyMsg)null, source);
+							pb::ProtoReader.EndSubItem(token, source);
+							list.Add(item);
+						} while (source.TryReadFieldHeader(fieldNumber));
 						break;
 					}
 					default: {
@@ -136,16 +134,16 @@ using TalneZa;
 			// Same exact-type rule as the other writers.
 			if(instance.GetType() != typeof(GetReplyRecordRequest))pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetReplyRecordRequest), instance.GetType());
 			{ // start
-				var val__ = instance.start;
+				var value = instance.start;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
 				// start and end are written even when 0, so a zero bound is still sent and read
 				// back as 0 rather than left unset.
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			{ // end
-				var val__ = instance.end;
+				var value = instance.end;
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -159,8 +157,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.start = xx__;
+						var value = source.ReadInt32();
+						instance.start = value;
 						break;
 					}
 					case 2: {
@@ -169,8 +167,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.end = xx__;
+						var value = source.ReadInt32();
+						instance.end = value;
 						break;
 					}
 					default: {
@@ -197,11 +195,11 @@ using TalneZa;
 			if(instance.replyList != null) {
 				foreach (var val in instance.replyList) { // replyList
 					pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-					pb::SubItemToken token__ = pb::ProtoWriter.StartSubItem(val, dest);
+					pb::SubItemToken token = pb::ProtoWriter.StartSubItem(val, dest);
 					{
 						Write(val, dest);
 					}
-					pb::ProtoWriter.EndSubItem(token__, dest);
+					pb::ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -215,19 +213,18 @@ using TalneZa;
 							instance = new GetReplyRecordReponse();
 							pb::ProtoReader.NoteObject(instance, source);
 						}
-						var field = instance.replyList;
-						if(field == null) field = new global::System.Collections.Generic.List<ReplyRecord>();
+						var list = instance.replyList;
+						if(list == null) list = new global::System.Collections.Generic.List<ReplyRecord>();
 						// Consecutive entries under the same field number are consumed in this one
 						// pass.
-						int argFieldNumber = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do {
-							global::System.Collections.Generic.List<ReplyRecord> bound__ = field;
-							pb::SubItemToken token__ = pb::ProtoReader.StartSubItem(source);
+							pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
 							// Each entry is read into a new ReplyRecord.
-							var xx__ = (ReplyRecord)Read((ReplyRecord)null, source);
-							pb::ProtoReader.EndSubItem(token__, source);
-							bound__.Add(xx__);
-						} while (source.TryReadFieldHeader(argFieldNumber));
+							var item = Read((ReplyRecord)null, source);
+							pb::ProtoReader.EndSubItem(token, source);
+							list.Add(item);
+						} while (source.TryReadFieldHeader(fieldNumber));
 						break;
 					}
 					default: {
@@ -250,14 +247,14 @@ using TalneZa;
 		private static void Write(GetVisitRequest instance, pb::ProtoWriter dest) {
 			if(instance.GetType() != typeof(GetVisitRequest))pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVisitRequest), instance.GetType());
 			{ // start
-				var val__ = instance.start;
+				var value = instance.start;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			{ // end
-				var val__ = instance.end;
+				var value = instance.end;
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -271,8 +268,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.start = xx__;
+						var value = source.ReadInt32();
+						instance.start = value;
 						break;
 					}
 					case 2: {
@@ -281,8 +278,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.end = xx__;
+						var value = source.ReadInt32();
+						instance.end = value;
 						break;
 					}
 					default: {
@@ -308,11 +305,11 @@ using TalneZa;
 			if(instance.visitList != null) {
 				foreach (var val in instance.visitList) { // visitList
 					pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-					pb::SubItemToken token__ = pb::ProtoWriter.StartSubItem(val, dest);
+					pb::SubItemToken token = pb::ProtoWriter.StartSubItem(val, dest);
 					{
 						Write(val, dest);
 					}
-					pb::ProtoWriter.EndSubItem(token__, dest);
+					pb::ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -326,16 +323,15 @@ using TalneZa;
 							instance = new GetVisitResponse();
 							pb::ProtoReader.NoteObject(instance, source);
 						}
-						var field = instance.visitList;
-						if(field == null) field = new global::System.Collections.Generic.List<VisitInfo>();
-						int argFieldNumber = source.FieldNumber;
+						var list = instance.visitList;
+						if(list == null) list = new global::System.Collections.Generic.List<VisitInfo>();
+						int fieldNumber = source.FieldNumber;
 						do {
-							global::System.Collections.Generic.List<VisitInfo> bound__ = field;
-							pb::SubItemToken token__ = pb::ProtoReader.StartSubItem(source);
-							var xx__ = (VisitInfo)Read((VisitInfo)null, source);
-							pb::ProtoReader.EndSubItem(token__, source);
-							bound__.Add(xx__);
-						} while (source.TryReadFieldHeader(argFieldNumber));
+							pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
+							var item = Read((VisitInfo)null, source);
+							pb::ProtoReader.EndSubItem(token, source);
+							list.Add(item);
+						} while (source.TryReadFieldHeader(fieldNumber));
 						break;
 					}
 					default: {
@@ -362,14 +358,14 @@ using TalneZa;
 		private static void Write(ServerVisitRecordRequest instance, pb::ProtoWriter dest) {
 			if(instance.GetType() != typeof(ServerVisitRecordRequest))pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerVisitRecordRequest), instance.GetType());
 			{ // targetId
-				var val__ = instance.targetId;
+				var value = instance.targetId;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			{ // visitId
-				var val__ = instance.visitId;
+				var value = instance.visitId;
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -383,8 +379,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.targetId = xx__;
+						var value = source.ReadInt64();
+						instance.targetId = value;
 						break;
 					}
 					case 2: {
@@ -393,8 +389,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.visitId = xx__;
+						var value = source.ReadInt64();
+						instance.visitId = value;
 						break;
 					}
 					default: {
@@ -419,9 +415,9 @@ using TalneZa;
 			// A null string is skipped entirely, while an empty string is still written as a
 			// zero-length field.
 			if(instance.context != null) {
-				var val__ = instance.context; // context
+				var value = instance.context; // context
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-				pb::ProtoWriter.WriteString(val__, dest);
+				pb::ProtoWriter.WriteString(value, dest);
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -434,10 +430,10 @@ using TalneZa;
 							instance = new LeavingAMsgRequest();
 							pb::ProtoReader.NoteObject(instance, source);
 						}
-						var xx__ = source.ReadString();
+						var value = source.ReadString();
 						// A null from the reader leaves the current value in place instead of
 						// clearing it.
-						if(xx__ != null) instance.context = xx__;
+						if(value != null) instance.context = value;
 						break;
 					}
 					default: {
@@ -460,22 +456,22 @@ using TalneZa;
 		private static void Write(LeavingAMsgResponse instance, pb::ProtoWriter dest) {
 			if(instance.GetType() != typeof(LeavingAMsgResponse))pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LeavingAMsgResponse), instance.GetType());
 			{ // id
-				var val__ = instance.id;
+				var value = instance.id;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			// Same null rule as above: a null context omits field 2, and the reader then keeps
 			// whatever value the instance already had.
 			if(instance.context != null) {
-				var val__ = instance.context; // context
+				var value = instance.context; // context
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
-				pb::ProtoWriter.WriteString(val__, dest);
+				pb::ProtoWriter.WriteString(value, dest);
 			}
 			{ // ctime
-				var val__ = instance.ctime;
+				var value = instance.ctime;
 				pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.SignedVariant, dest);
 				// ctime is sent through WriteInt32, so it travels as a 32-bit zigzag varint.
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -489,8 +485,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.id = xx__;
+						var value = source.ReadInt64();
+						instance.id = value;
 						break;
 					}
 					case 2: {
@@ -498,9 +494,9 @@ using TalneZa;
 							instance = new LeavingAMsgResponse();
 							pb::ProtoReader.NoteObject(instance, source);
 						}
-						var xx__ = source.ReadString();
+						var value = source.ReadString();
 						// Only a non-null string replaces context.
-						if(xx__ != null) instance.context = xx__;
+						if(value != null) instance.context = value;
 						break;
 					}
 					case 3: {
@@ -509,8 +505,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.ctime = xx__;
+						var value = source.ReadInt32();
+						instance.ctime = value;
 						break;
 					}
 					default: {
@@ -537,24 +533,24 @@ using TalneZa;
 		private static void Write(LeavingAMsgRemindResponse instance, pb::ProtoWriter dest) {
 			if(instance.GetType() != typeof(LeavingAMsgRemindResponse))pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LeavingAMsgRemindResponse), instance.GetType());
 			{ // id
-				var val__ = instance.id;
+				var value = instance.id;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			{ // sourceId
-				var val__ = instance.sourceId;
+				var value = instance.sourceId;
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			if(instance.context != null) {
-				var val__ = instance.context; // context
+				var value = instance.context; // context
 				pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
-				pb::ProtoWriter.WriteString(val__, dest);
+				pb::ProtoWriter.WriteString(value, dest);
 			}
 			{ // ctime
-				var val__ = instance.ctime;
+				var value = instance.ctime;
 				pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -568,8 +564,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.id = xx__;
+						var value = source.ReadInt64();
+						instance.id = value;
 						break;
 					}
 					case 2: {
@@ -578,8 +574,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.sourceId = xx__;
+						var value = source.ReadInt64();
+						instance.sourceId = value;
 						break;
 					}
 					case 3: {
@@ -587,9 +583,9 @@ using TalneZa;
 							instance = new LeavingAMsgRemindResponse();
 							pb::ProtoReader.NoteObject(instance, source);
 						}
-						var xx__ = source.ReadString();
+						var value = source.ReadString();
 						// A non-null string replaces context; a null one leaves it untouched.
-						if(xx__ != null) instance.context = xx__;
+						if(value != null) instance.context = value;
 						break;
 					}
 					case 4: {
@@ -598,8 +594,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.ctime = xx__;
+						var value = source.ReadInt32();
+						instance.ctime = value;
 						break;
 					}
 					default: {
@@ -622,9 +618,9 @@ using TalneZa;
 		private static void Write(ReplyMsgRemindResponse instance, pb::ProtoWriter dest) {
 			if(instance.GetType() != typeof(ReplyMsgRemindResponse))pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReplyMsgRemindResponse), instance.GetType());
 			{ // id
-				var val__ = instance.id;
+				var value = instance.id;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			// Only field 1 is known here. Anything else read earlier is still re-emitted after it.
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -639,8 +635,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.id = xx__;
+						var value = source.ReadInt64();
+						instance.id = value;
 						break;
 					}
 					default: {
@@ -665,14 +661,14 @@ using TalneZa;
 			{ // type
 				// type goes out as Int32 and id as Int64, both zigzag. Changing either width
 				// breaks reading of values beyond the 32-bit range.
-				var val__ = instance.type;
+				var value = instance.type;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt32(val__, dest);
+				pb::ProtoWriter.WriteInt32(value, dest);
 			}
 			{ // id
-				var val__ = instance.id;
+				var value = instance.id;
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.SignedVariant, dest);
-				pb::ProtoWriter.WriteInt64(val__, dest);
+				pb::ProtoWriter.WriteInt64(value, dest);
 			}
 			pb::ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -686,8 +682,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt32();
-						instance.type = xx__;
+						var value = source.ReadInt32();
+						instance.type = value;
 						break;
 					}
 					case 2: {
@@ -696,8 +692,8 @@ using TalneZa;
 							pb::ProtoReader.NoteObject(instance, source);
 						}
 						source.Hint(pb::WireType.SignedVariant);
-						var xx__ = source.ReadInt64();
-						instance.id = xx__;
+						var value = source.ReadInt64();
+						instance.id = value;
 						break;
 					}
 					default: {
