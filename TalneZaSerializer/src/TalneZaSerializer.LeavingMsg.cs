@@ -39,21 +39,20 @@ public sealed partial class TalneZaSerializer : TypeModel
 					ProtoReader.NoteObject(instance, source);
 				}
 				List<MapKnapsack> list = instance.mapUpdateList ?? new List<MapKnapsack>();
-				int fieldNumber3 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				// Consumes every adjacent entry with this field number in one pass.
 				// TryReadFieldHeader only advances when the next header carries the same number,
 				// so a later non-adjacent run of entries re-enters this case.
 				do
 				{
-					List<MapKnapsack> obj = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing default gives each element a fresh MapKnapsack. StartSubItem and
 					// EndSubItem confine that read to the element's length-prefixed bytes.
 					MapKnapsack item = Read(default(MapKnapsack), source);
 					ProtoReader.EndSubItem(token, source);
-					obj.Add(item);
+					list.Add(item);
 				}
-				while (source.TryReadFieldHeader(fieldNumber3));
+				while (source.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 2:
@@ -64,16 +63,15 @@ public sealed partial class TalneZaSerializer : TypeModel
 					ProtoReader.NoteObject(instance, source);
 				}
 				List<MapKnapsack> list = instance.furUpdateList ?? new List<MapKnapsack>();
-				int fieldNumber2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<MapKnapsack> obj2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					MapKnapsack item = Read(default(MapKnapsack), source);
 					ProtoReader.EndSubItem(token, source);
-					obj2.Add(item);
+					list.Add(item);
 				}
-				while (source.TryReadFieldHeader(fieldNumber2));
+				while (source.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			}
@@ -98,17 +96,14 @@ public sealed partial class TalneZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(LeavingMsgInfo), obj.GetType());
 		}
-		long value = obj.id;
 		// SignedVariant uses zigzag encoding, so small negatives stay short: 0, -1, 1 and -2
 		// encode as 0, 1, 2 and 3, and -1 takes one byte instead of ten.
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		value = obj.sourceId;
+		ProtoWriter.WriteInt64(obj.id, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		int value2 = obj.msgtype;
+		ProtoWriter.WriteInt64(obj.sourceId, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(obj.msgtype, dest);
 		string context = obj.context;
 		// A null context is omitted. The reader then leaves context at its existing value, so null
 		// and an absent field read back the same.
@@ -117,18 +112,14 @@ public sealed partial class TalneZaSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString(context, dest);
 		}
-		value2 = obj.liked;
 		ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
-		value2 = obj.ctime;
+		ProtoWriter.WriteInt32(obj.liked, dest);
 		ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
-		value2 = obj.seeFlag;
+		ProtoWriter.WriteInt32(obj.ctime, dest);
 		ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
-		value2 = obj.replyCount;
+		ProtoWriter.WriteInt32(obj.seeFlag, dest);
 		ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(obj.replyCount, dest);
 		// Extension data captured by Read is written last, after the known fields.
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -184,11 +175,11 @@ public sealed partial class TalneZaSerializer : TypeModel
 					instance = new LeavingMsgInfo();
 					ProtoReader.NoteObject(instance, source);
 				}
-				string text2 = source.ReadString();
+				string text = source.ReadString();
 				// A null result leaves the current context in place rather than clearing it.
-				if (text2 != null)
+				if (text != null)
 				{
-					instance.context = text2;
+					instance.context = text;
 				}
 				break;
 			}
@@ -248,24 +239,20 @@ public sealed partial class TalneZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ReplyMsg), obj.GetType());
 		}
-		long value = obj.sonId;
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		value = obj.sourceId;
+		ProtoWriter.WriteInt64(obj.sonId, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		value = obj.targetId;
+		ProtoWriter.WriteInt64(obj.sourceId, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
+		ProtoWriter.WriteInt64(obj.targetId, dest);
 		string context = obj.context;
 		if (context != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString(context, dest);
 		}
-		int value2 = obj.ctime;
 		ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(obj.ctime, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
@@ -318,10 +305,10 @@ public sealed partial class TalneZaSerializer : TypeModel
 					instance = new ReplyMsg();
 					ProtoReader.NoteObject(instance, source);
 				}
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string text = source.ReadString();
+				if (text != null)
 				{
-					instance.context = text2;
+					instance.context = text;
 				}
 				break;
 			}
@@ -350,12 +337,10 @@ public sealed partial class TalneZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(VisitInfo), obj.GetType());
 		}
-		long value = obj.userId;
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		int value2 = obj.ctime;
+		ProtoWriter.WriteInt64(obj.userId, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(obj.ctime, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
@@ -411,27 +396,22 @@ public sealed partial class TalneZaSerializer : TypeModel
 		// In this type, userId is field 1 and id is field 2. This is the reverse of
 		// LeavingMsgInfo, which puts id first, so entries cannot be copied between the types by
 		// number.
-		long value = obj.userId;
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		value = obj.id;
+		ProtoWriter.WriteInt64(obj.userId, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		value = obj.sonId;
+		ProtoWriter.WriteInt64(obj.id, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		value = obj.sourceId;
+		ProtoWriter.WriteInt64(obj.sonId, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
+		ProtoWriter.WriteInt64(obj.sourceId, dest);
 		string context = obj.context;
 		if (context != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 			ProtoWriter.WriteString(context, dest);
 		}
-		int value2 = obj.ctime;
 		ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(obj.ctime, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
@@ -493,10 +473,10 @@ public sealed partial class TalneZaSerializer : TypeModel
 					instance = new ReplyRecord();
 					ProtoReader.NoteObject(instance, source);
 				}
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string text = source.ReadString();
+				if (text != null)
 				{
-					instance.context = text2;
+					instance.context = text;
 				}
 				break;
 			}
@@ -525,17 +505,14 @@ public sealed partial class TalneZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GetLeavingMsgRequest), obj.GetType());
 		}
-		long value = obj.targetId;
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
+		ProtoWriter.WriteInt64(obj.targetId, dest);
 		// start and end go as separate signed 32-bit fields. This code puts no constraint on their
 		// order or range.
-		int value2 = obj.start;
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
-		value2 = obj.end;
+		ProtoWriter.WriteInt32(obj.start, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(obj.end, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
@@ -597,15 +574,12 @@ public sealed partial class TalneZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GetLeavingMsgResponse), obj.GetType());
 		}
-		long value = obj.targetId;
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
+		ProtoWriter.WriteInt64(obj.targetId, dest);
 		List<LeavingMsgInfo> leavingMsgList = obj.leavingMsgList;
-		List<LeavingMsgInfo> list = leavingMsgList;
-		if (list != null)
+		if (leavingMsgList != null)
 		{
-			List<LeavingMsgInfo> list2 = list;
-			foreach (LeavingMsgInfo item in list2)
+			foreach (LeavingMsgInfo item in leavingMsgList)
 			{
 				// Each entry is its own length-delimited field 2, and StartSubItem writes the
 				// length prefix for the nested message. A null list and an empty list both write
@@ -661,16 +635,15 @@ public sealed partial class TalneZaSerializer : TypeModel
 				List<LeavingMsgInfo> list = instance.leavingMsgList ?? new List<LeavingMsgInfo>();
 				// The field number is captured so the loop below keeps reading only entries that
 				// belong to leavingMsgList.
-				int fieldNumber3 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<LeavingMsgInfo> obj = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					LeavingMsgInfo item = Read(default(LeavingMsgInfo), source);
 					ProtoReader.EndSubItem(token, source);
-					obj.Add(item);
+					list.Add(item);
 				}
-				while (source.TryReadFieldHeader(fieldNumber3));
+				while (source.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 3:
@@ -698,20 +671,16 @@ public sealed partial class TalneZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(GetReplyMsgRequest), obj.GetType());
 		}
-		long value = obj.targetId;
 		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
-		value = obj.id;
+		ProtoWriter.WriteInt64(obj.targetId, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt64(value, dest);
+		ProtoWriter.WriteInt64(obj.id, dest);
 		// Paging fields follow targetId and id as fields 3 and 4. These numbers differ from
 		// GetLeavingMsgRequest, where start and end are 2 and 3.
-		int value2 = obj.start;
 		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
-		value2 = obj.end;
+		ProtoWriter.WriteInt32(obj.start, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-		ProtoWriter.WriteInt32(value2, dest);
+		ProtoWriter.WriteInt32(obj.end, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
