@@ -14,18 +14,14 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         // Only exact TopLeavingMsgResponse instances are accepted. A subclass would have its extra
         // members silently dropped, so it is rejected with an exception instead.
         if(obj.GetType() != typeof(TopLeavingMsgResponse))ThrowUnexpectedSubtype(typeof(TopLeavingMsgResponse), obj.GetType());
-        int val;
         // Numeric fields are written even when zero; only a null string is ever left out.
-        val = obj.type;
         // SignedVariant means zigzag encoding, so small negative numbers stay short: -1 goes on
         // the wire as 1, and 1 as 2. Every peer must decode this field the same way, so changing
         // the wire type breaks existing readers.
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt32(val, writer);
-        long val2;
-        val2 = obj.id;
+        ProtoWriter.WriteInt32(obj.type, writer);
         ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val2, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
         // Re-emits fields that an earlier Read kept but did not recognise. A message passed
         // through this client therefore keeps fields it has no member for.
         ProtoWriter.AppendExtensionData(obj,writer);
@@ -43,12 +39,12 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
              default:
                 // When the caller passes null, the object is created on the first field.
                 // NoteObject registers it with the reader before any member is set.
-                if(obj == null) { TopLeavingMsgResponse _nobj = new TopLeavingMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { TopLeavingMsgResponse instance = new TopLeavingMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             // Unknown field numbers are stored on the object rather than skipped. That is what
             // lets Write pass them on again.
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { TopLeavingMsgResponse _nobj = new TopLeavingMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { TopLeavingMsgResponse instance = new TopLeavingMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             // Hint makes a field that arrived as a plain varint be zigzag-decoded, matching the
             // SignedVariant header the writer emits. Without it, a value written as -1 would read
             // back as 1, and 1 as 2.
@@ -56,14 +52,14 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
                 obj.type = reader.ReadInt32();
                 break;
              case 2:
-                if(obj == null) { TopLeavingMsgResponse _nobj = new TopLeavingMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { TopLeavingMsgResponse instance = new TopLeavingMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
             }
         }
         // A message with no fields still yields a fresh instance, so Read never returns null.
-        if(obj == null) { TopLeavingMsgResponse _nobj = new TopLeavingMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { TopLeavingMsgResponse instance = new TopLeavingMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -71,10 +67,8 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(DelLeavingMsgRequest obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(DelLeavingMsgRequest))ThrowUnexpectedSubtype(typeof(DelLeavingMsgRequest), obj.GetType());
-        long val;
-        val = obj.id;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static DelLeavingMsgRequest Read(DelLeavingMsgRequest obj, ProtoReader reader) {
@@ -82,16 +76,16 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { DelLeavingMsgRequest _nobj = new DelLeavingMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelLeavingMsgRequest instance = new DelLeavingMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { DelLeavingMsgRequest _nobj = new DelLeavingMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelLeavingMsgRequest instance = new DelLeavingMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { DelLeavingMsgRequest _nobj = new DelLeavingMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { DelLeavingMsgRequest instance = new DelLeavingMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -99,10 +93,8 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(DelLeavingMsgResponse obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(DelLeavingMsgResponse))ThrowUnexpectedSubtype(typeof(DelLeavingMsgResponse), obj.GetType());
-        long val;
-        val = obj.id;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static DelLeavingMsgResponse Read(DelLeavingMsgResponse obj, ProtoReader reader) {
@@ -110,16 +102,16 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { DelLeavingMsgResponse _nobj = new DelLeavingMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelLeavingMsgResponse instance = new DelLeavingMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { DelLeavingMsgResponse _nobj = new DelLeavingMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelLeavingMsgResponse instance = new DelLeavingMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { DelLeavingMsgResponse _nobj = new DelLeavingMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { DelLeavingMsgResponse instance = new DelLeavingMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -127,14 +119,10 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(DelReplyRequest obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(DelReplyRequest))ThrowUnexpectedSubtype(typeof(DelReplyRequest), obj.GetType());
-        long val;
-        val = obj.id;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
-        long val2;
-        val2 = obj.sonId;
+        ProtoWriter.WriteInt64(obj.id, writer);
         ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val2, writer);
+        ProtoWriter.WriteInt64(obj.sonId, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     /// <summary>
@@ -145,21 +133,21 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { DelReplyRequest _nobj = new DelReplyRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyRequest instance = new DelReplyRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { DelReplyRequest _nobj = new DelReplyRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyRequest instance = new DelReplyRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
              case 2:
-                if(obj == null) { DelReplyRequest _nobj = new DelReplyRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyRequest instance = new DelReplyRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.sonId = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { DelReplyRequest _nobj = new DelReplyRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { DelReplyRequest instance = new DelReplyRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -167,14 +155,10 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(DelReplyResponse obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(DelReplyResponse))ThrowUnexpectedSubtype(typeof(DelReplyResponse), obj.GetType());
-        long val;
-        val = obj.id;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
-        long val2;
-        val2 = obj.sonId;
+        ProtoWriter.WriteInt64(obj.id, writer);
         ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val2, writer);
+        ProtoWriter.WriteInt64(obj.sonId, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static DelReplyResponse Read(DelReplyResponse obj, ProtoReader reader) {
@@ -182,21 +166,21 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { DelReplyResponse _nobj = new DelReplyResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyResponse instance = new DelReplyResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { DelReplyResponse _nobj = new DelReplyResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyResponse instance = new DelReplyResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
              case 2:
-                if(obj == null) { DelReplyResponse _nobj = new DelReplyResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyResponse instance = new DelReplyResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.sonId = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { DelReplyResponse _nobj = new DelReplyResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { DelReplyResponse instance = new DelReplyResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -204,21 +188,16 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ReplyMsgRequest obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ReplyMsgRequest))ThrowUnexpectedSubtype(typeof(ReplyMsgRequest), obj.GetType());
-        long val;
-        val = obj.targetId;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
-        long val2;
-        val2 = obj.id;
+        ProtoWriter.WriteInt64(obj.targetId, writer);
         ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val2, writer);
-        string t;
-        t = obj.context;
+        ProtoWriter.WriteInt64(obj.id, writer);
+        string context = obj.context;
         // Only null is left out, so a null context and a missing field 3 look the same to the
         // receiver. There the member keeps its default.
-        if(t != null) {
+        if(context != null) {
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
-            ProtoWriter.WriteString(t, writer);
+            ProtoWriter.WriteString(context, writer);
         }
         ProtoWriter.AppendExtensionData(obj,writer);
     }
@@ -230,28 +209,27 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { ReplyMsgRequest _nobj = new ReplyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgRequest instance = new ReplyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { ReplyMsgRequest _nobj = new ReplyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgRequest instance = new ReplyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.targetId = reader.ReadInt64();
                 break;
              case 2:
-                if(obj == null) { ReplyMsgRequest _nobj = new ReplyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgRequest instance = new ReplyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
              case 3:
-                if(obj == null) { ReplyMsgRequest _nobj = new ReplyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
-            string tmpcontext;
-            tmpcontext = reader.ReadString();
+                if(obj == null) { ReplyMsgRequest instance = new ReplyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
+            string context = reader.ReadString();
             // A null result never overwrites a context the object already holds.
-            if(tmpcontext != null) obj.context = tmpcontext;
+            if(context != null) obj.context = context;
                 break;
             }
         }
-        if(obj == null) { ReplyMsgRequest _nobj = new ReplyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { ReplyMsgRequest instance = new ReplyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -260,32 +238,23 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ReplyMsgResponse obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(ReplyMsgResponse))ThrowUnexpectedSubtype(typeof(ReplyMsgResponse), obj.GetType());
-        long val;
-        val = obj.targetId;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
-        long val2;
-        val2 = obj.id;
+        ProtoWriter.WriteInt64(obj.targetId, writer);
         ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val2, writer);
-        long val3;
-        val3 = obj.sonId;
+        ProtoWriter.WriteInt64(obj.id, writer);
         ProtoWriter.WriteFieldHeader(3,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val3, writer);
-        string t;
-        t = obj.context;
-        if(t != null) {
+        ProtoWriter.WriteInt64(obj.sonId, writer);
+        string context = obj.context;
+        if(context != null) {
             // In the response, context moves to field 4 because sonId takes field 3. Field numbers
             // are not shared between request and response.
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
-            ProtoWriter.WriteString(t, writer);
+            ProtoWriter.WriteString(context, writer);
         }
-        int val4;
-        val4 = obj.ctime;
         // ctime is 32-bit, unlike the 64-bit ids before it, so Read must use ReadInt32 for field
         // 5.
         ProtoWriter.WriteFieldHeader(5,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt32(val4, writer);
+        ProtoWriter.WriteInt32(obj.ctime, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     /// <summary>
@@ -297,37 +266,36 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { ReplyMsgResponse _nobj = new ReplyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgResponse instance = new ReplyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { ReplyMsgResponse _nobj = new ReplyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgResponse instance = new ReplyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.targetId = reader.ReadInt64();
                 break;
              case 2:
-                if(obj == null) { ReplyMsgResponse _nobj = new ReplyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgResponse instance = new ReplyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
              case 3:
-                if(obj == null) { ReplyMsgResponse _nobj = new ReplyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgResponse instance = new ReplyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.sonId = reader.ReadInt64();
                 break;
              case 4:
-                if(obj == null) { ReplyMsgResponse _nobj = new ReplyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
-            string tmpcontext;
-            tmpcontext = reader.ReadString();
-            if(tmpcontext != null) obj.context = tmpcontext;
+                if(obj == null) { ReplyMsgResponse instance = new ReplyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
+            string context = reader.ReadString();
+            if(context != null) obj.context = context;
                 break;
              case 5:
-                if(obj == null) { ReplyMsgResponse _nobj = new ReplyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { ReplyMsgResponse instance = new ReplyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.ctime = reader.ReadInt32();
                 break;
             }
         }
-        if(obj == null) { ReplyMsgResponse _nobj = new ReplyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { ReplyMsgResponse instance = new ReplyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -335,10 +303,8 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(DelReplyRecordRequest obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(DelReplyRecordRequest))ThrowUnexpectedSubtype(typeof(DelReplyRecordRequest), obj.GetType());
-        long val;
-        val = obj.sonId;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(obj.sonId, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static DelReplyRecordRequest Read(DelReplyRecordRequest obj, ProtoReader reader) {
@@ -346,16 +312,16 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { DelReplyRecordRequest _nobj = new DelReplyRecordRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyRecordRequest instance = new DelReplyRecordRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { DelReplyRecordRequest _nobj = new DelReplyRecordRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyRecordRequest instance = new DelReplyRecordRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.sonId = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { DelReplyRecordRequest _nobj = new DelReplyRecordRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { DelReplyRecordRequest instance = new DelReplyRecordRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -363,10 +329,8 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(DelReplyRecordResponse obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(DelReplyRecordResponse))ThrowUnexpectedSubtype(typeof(DelReplyRecordResponse), obj.GetType());
-        long val;
-        val = obj.sonId;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(obj.sonId, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static DelReplyRecordResponse Read(DelReplyRecordResponse obj, ProtoReader reader) {
@@ -374,16 +338,16 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { DelReplyRecordResponse _nobj = new DelReplyRecordResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyRecordResponse instance = new DelReplyRecordResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { DelReplyRecordResponse _nobj = new DelReplyRecordResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { DelReplyRecordResponse instance = new DelReplyRecordResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.sonId = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { DelReplyRecordResponse _nobj = new DelReplyRecordResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { DelReplyRecordResponse instance = new DelReplyRecordResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -391,10 +355,8 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(EnjoyMsgRequest obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(EnjoyMsgRequest))ThrowUnexpectedSubtype(typeof(EnjoyMsgRequest), obj.GetType());
-        long val;
-        val = obj.id;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static EnjoyMsgRequest Read(EnjoyMsgRequest obj, ProtoReader reader) {
@@ -402,16 +364,16 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { EnjoyMsgRequest _nobj = new EnjoyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { EnjoyMsgRequest instance = new EnjoyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { EnjoyMsgRequest _nobj = new EnjoyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { EnjoyMsgRequest instance = new EnjoyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { EnjoyMsgRequest _nobj = new EnjoyMsgRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { EnjoyMsgRequest instance = new EnjoyMsgRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -419,10 +381,8 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(EnjoyMsgResponse obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(EnjoyMsgResponse))ThrowUnexpectedSubtype(typeof(EnjoyMsgResponse), obj.GetType());
-        long val;
-        val = obj.id;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
+        ProtoWriter.WriteInt64(obj.id, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     private static EnjoyMsgResponse Read(EnjoyMsgResponse obj, ProtoReader reader) {
@@ -430,16 +390,16 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { EnjoyMsgResponse _nobj = new EnjoyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { EnjoyMsgResponse instance = new EnjoyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { EnjoyMsgResponse _nobj = new EnjoyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { EnjoyMsgResponse instance = new EnjoyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt64();
                 break;
             }
         }
-        if(obj == null) { EnjoyMsgResponse _nobj = new EnjoyMsgResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { EnjoyMsgResponse instance = new EnjoyMsgResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -447,16 +407,12 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(FurInteractiveRequest obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(FurInteractiveRequest))ThrowUnexpectedSubtype(typeof(FurInteractiveRequest), obj.GetType());
-        int val;
         // Here id is 32-bit, while the message-board ids are 64-bit. Writer and reader must use
         // the same width for field 1.
-        val = obj.id;
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt32(val, writer);
-        int val2;
-        val2 = obj.type;
+        ProtoWriter.WriteInt32(obj.id, writer);
         ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt32(val2, writer);
+        ProtoWriter.WriteInt32(obj.type, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     /// <summary>
@@ -467,21 +423,21 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { FurInteractiveRequest _nobj = new FurInteractiveRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { FurInteractiveRequest instance = new FurInteractiveRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { FurInteractiveRequest _nobj = new FurInteractiveRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { FurInteractiveRequest instance = new FurInteractiveRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt32();
                 break;
              case 2:
-                if(obj == null) { FurInteractiveRequest _nobj = new FurInteractiveRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { FurInteractiveRequest instance = new FurInteractiveRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.type = reader.ReadInt32();
                 break;
             }
         }
-        if(obj == null) { FurInteractiveRequest _nobj = new FurInteractiveRequest();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { FurInteractiveRequest instance = new FurInteractiveRequest();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
     /// <summary>
@@ -489,20 +445,14 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(FurInteractiveResponse obj, ProtoWriter writer) {
         if(obj.GetType() != typeof(FurInteractiveResponse))ThrowUnexpectedSubtype(typeof(FurInteractiveResponse), obj.GetType());
-        long val;
-        val = obj.userId;
         // userId takes field 1 in the response, so id and type sit one number higher than in
         // FurInteractiveRequest.
         ProtoWriter.WriteFieldHeader(1,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt64(val, writer);
-        int val2;
-        val2 = obj.id;
+        ProtoWriter.WriteInt64(obj.userId, writer);
         ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt32(val2, writer);
-        int val3;
-        val3 = obj.type;
+        ProtoWriter.WriteInt32(obj.id, writer);
         ProtoWriter.WriteFieldHeader(3,WireType.SignedVariant,writer);
-        ProtoWriter.WriteInt32(val3, writer);
+        ProtoWriter.WriteInt32(obj.type, writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
     /// <summary>
@@ -513,26 +463,26 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch(num) {
              default:
-                if(obj == null) { FurInteractiveResponse _nobj = new FurInteractiveResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { FurInteractiveResponse instance = new FurInteractiveResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.AppendExtensionData(obj);break;
              case 1:
-                if(obj == null) { FurInteractiveResponse _nobj = new FurInteractiveResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { FurInteractiveResponse instance = new FurInteractiveResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.userId = reader.ReadInt64();
                 break;
              case 2:
-                if(obj == null) { FurInteractiveResponse _nobj = new FurInteractiveResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { FurInteractiveResponse instance = new FurInteractiveResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.id = reader.ReadInt32();
                 break;
              case 3:
-                if(obj == null) { FurInteractiveResponse _nobj = new FurInteractiveResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+                if(obj == null) { FurInteractiveResponse instance = new FurInteractiveResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
             reader.Hint(WireType.SignedVariant);
                 obj.type = reader.ReadInt32();
                 break;
             }
         }
-        if(obj == null) { FurInteractiveResponse _nobj = new FurInteractiveResponse();ProtoReader.NoteObject(_nobj, reader);obj = _nobj;}
+        if(obj == null) { FurInteractiveResponse instance = new FurInteractiveResponse();ProtoReader.NoteObject(instance, reader);obj = instance;}
         return obj;
     }
 
