@@ -11,7 +11,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass would lose its extra members on the wire, so it
     // throws instead of writing a partial message.
-    if ((object) obj.GetType() != (object) typeof (global::TalneZa.Synchronize))
+    if (obj.GetType() != typeof (global::TalneZa.Synchronize))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TalneZa.Synchronize), obj.GetType());
     // userId is written even when zero, unlike fields 2 to 4, so field 1 is always present. A zero
     // userId still costs two bytes: tag 0x08, then 0x00.
@@ -39,21 +39,17 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
     // A null list and an empty list both write nothing, so a reader cannot tell them apart.
     if (obj.coordinateList != null)
     {
-      using (List<int>.Enumerator enumerator = obj.coordinateList.GetEnumerator())
+      foreach (int current in obj.coordinateList)
       {
-        while (enumerator.MoveNext())
-        {
-          int current = enumerator.Current;
-          // Every element gets its own header (the unpacked form). For example, coordinates [4,
-          // -1, 7] produce three header and value pairs.
-          ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
-          ProtoBuf.ProtoWriter.WriteInt32(current, writer);
-        }
+        // Every element gets its own header (the unpacked form). For example, coordinates [4,
+        // -1, 7] produce three header and value pairs.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(current, writer);
       }
     }
     // Unknown fields captured by Read are appended last, so a message passed through here keeps
     // fields this model does not define.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -78,13 +74,13 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
                 // Unrecognised field numbers are stored as extension data rather than dropped, so
                 // Write can emit them again.
                 if (obj == null)
-                  ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.Synchronize()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                  ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.Synchronize(), reader);
+                reader.AppendExtensionData(obj);
               }
               else
               {
                 if (obj == null)
-                  ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.Synchronize()), reader);
+                  ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.Synchronize(), reader);
                 List<int> coordinateList = obj.coordinateList;
                 if (coordinateList == null)
                   coordinateList = new List<int>();
@@ -124,7 +120,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
             else
             {
               if (obj == null)
-                ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.Synchronize()), reader);
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.Synchronize(), reader);
               reader.Hint(ProtoBuf.WireType.SignedVariant);
               obj.expressionId = reader.ReadInt32();
             }
@@ -132,7 +128,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
           else
           {
             if (obj == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.Synchronize()), reader);
+              ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.Synchronize(), reader);
             reader.Hint(ProtoBuf.WireType.SignedVariant);
             obj.interactiveType = reader.ReadInt32();
           }
@@ -140,7 +136,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
         else
         {
           if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.Synchronize()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.Synchronize(), reader);
           reader.Hint(ProtoBuf.WireType.SignedVariant);
           obj.interactiveId = reader.ReadInt32();
         }
@@ -150,14 +146,14 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
         // If field 1 appears more than once, each read overwrites the previous one, so the last
         // occurrence wins.
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.Synchronize()), reader);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.Synchronize(), reader);
         reader.Hint(ProtoBuf.WireType.SignedVariant);
         obj.userId = reader.ReadInt64();
       }
     }
     // An empty message still yields an instance, so this method never returns null.
     if (obj == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.Synchronize()), reader);
+      ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.Synchronize(), reader);
     return obj;
   }
 
@@ -167,68 +163,52 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::TalneZa.SynchronizeResponse obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != (object) typeof (global::TalneZa.SynchronizeResponse))
+    if (obj.GetType() != typeof (global::TalneZa.SynchronizeResponse))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TalneZa.SynchronizeResponse), obj.GetType());
     if (obj.updateList != null)
     {
-      using (List<global::TalneZa.MapKnapsack>.Enumerator enumerator = obj.updateList.GetEnumerator())
+      foreach (global::TalneZa.MapKnapsack current in obj.updateList)
       {
-        while (enumerator.MoveNext())
-        {
-          global::TalneZa.MapKnapsack current = enumerator.Current;
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-          // StartSubItem reserves the length prefix and EndSubItem fills it in once the nested
-          // write is done. Every Start needs its matching End.
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
-          // The overload is chosen by the element's static type, so each list is written with its
-          // own message layout.
-          global::TalneZaSerializer.Write(current, writer);
-          ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        // StartSubItem reserves the length prefix and EndSubItem fills it in once the nested
+        // write is done. Every Start needs its matching End.
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+        // The overload is chosen by the element's static type, so each list is written with its
+        // own message layout.
+        global::TalneZaSerializer.Write(current, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.interList != null)
     {
-      using (List<global::TalneZa.SynchronizeMapInter>.Enumerator enumerator = obj.interList.GetEnumerator())
+      foreach (global::TalneZa.SynchronizeMapInter current in obj.interList)
       {
-        while (enumerator.MoveNext())
-        {
-          global::TalneZa.SynchronizeMapInter current = enumerator.Current;
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
-          global::TalneZaSerializer.Write(current, writer);
-          ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+        global::TalneZaSerializer.Write(current, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     if (obj.exitList != null)
     {
-      using (List<long>.Enumerator enumerator = obj.exitList.GetEnumerator())
+      foreach (long current in obj.exitList)
       {
-        while (enumerator.MoveNext())
-        {
-          long current = enumerator.Current;
-          // exitList is written unpacked, one header per id, like coordinateList.
-          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
-          ProtoBuf.ProtoWriter.WriteInt64(current, writer);
-        }
+        // exitList is written unpacked, one header per id, like coordinateList.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(current, writer);
       }
     }
     if (obj.synchronizeList != null)
     {
-      using (List<global::TalneZa.Synchronize>.Enumerator enumerator = obj.synchronizeList.GetEnumerator())
+      foreach (global::TalneZa.Synchronize current in obj.synchronizeList)
       {
-        while (enumerator.MoveNext())
-        {
-          global::TalneZa.Synchronize current = enumerator.Current;
-          ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
-          global::TalneZaSerializer.Write(current, writer);
-          ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+        global::TalneZaSerializer.Write(current, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static global::TalneZa.SynchronizeResponse Read(global::TalneZa.SynchronizeResponse obj, ProtoBuf.ProtoReader reader)
@@ -245,13 +225,13 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
             if (fieldNumber != 4)
             {
               if (obj == null)
-                ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.SynchronizeResponse()), reader);
-              reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.SynchronizeResponse(), reader);
+              reader.AppendExtensionData(obj);
             }
             else
             {
               if (obj == null)
-                ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.SynchronizeResponse()), reader);
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.SynchronizeResponse(), reader);
               List<global::TalneZa.Synchronize> synchronizeList = obj.synchronizeList;
               if (synchronizeList == null)
                 synchronizeList = new List<global::TalneZa.Synchronize>();
@@ -273,7 +253,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
           else
           {
             if (obj == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.SynchronizeResponse()), reader);
+              ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.SynchronizeResponse(), reader);
             List<long> exitList = obj.exitList;
             if (exitList == null)
               exitList = new List<long>();
@@ -302,7 +282,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
         else
         {
           if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.SynchronizeResponse()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.SynchronizeResponse(), reader);
           List<global::TalneZa.SynchronizeMapInter> interList = obj.interList;
           if (interList == null)
             interList = new List<global::TalneZa.SynchronizeMapInter>();
@@ -320,7 +300,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
       else
       {
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.SynchronizeResponse()), reader);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.SynchronizeResponse(), reader);
         List<global::TalneZa.MapKnapsack> updateList = obj.updateList;
         if (updateList == null)
           updateList = new List<global::TalneZa.MapKnapsack>();
@@ -336,7 +316,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
       }
     }
     if (obj == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.SynchronizeResponse()), reader);
+      ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.SynchronizeResponse(), reader);
     return obj;
   }
 
@@ -345,11 +325,11 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::TalneZa.MapInterModelRequest obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != (object) typeof (global::TalneZa.MapInterModelRequest))
+    if (obj.GetType() != typeof (global::TalneZa.MapInterModelRequest))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TalneZa.MapInterModelRequest), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(obj.targetId, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -363,19 +343,19 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
       if (fieldNumber != 1)
       {
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.MapInterModelRequest()), reader);
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.MapInterModelRequest(), reader);
+        reader.AppendExtensionData(obj);
       }
       else
       {
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.MapInterModelRequest()), reader);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.MapInterModelRequest(), reader);
         reader.Hint(ProtoBuf.WireType.SignedVariant);
         obj.targetId = reader.ReadInt64();
       }
     }
     if (obj == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.MapInterModelRequest()), reader);
+      ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.MapInterModelRequest(), reader);
     return obj;
   }
 
@@ -384,11 +364,11 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::TalneZa.MapInterModelResponse obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != (object) typeof (global::TalneZa.MapInterModelResponse))
+    if (obj.GetType() != typeof (global::TalneZa.MapInterModelResponse))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TalneZa.MapInterModelResponse), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(obj.targetId, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static global::TalneZa.MapInterModelResponse Read(global::TalneZa.MapInterModelResponse obj, ProtoBuf.ProtoReader reader)
@@ -399,19 +379,19 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
       if (fieldNumber != 1)
       {
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.MapInterModelResponse()), reader);
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.MapInterModelResponse(), reader);
+        reader.AppendExtensionData(obj);
       }
       else
       {
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.MapInterModelResponse()), reader);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.MapInterModelResponse(), reader);
         reader.Hint(ProtoBuf.WireType.SignedVariant);
         obj.targetId = reader.ReadInt64();
       }
     }
     if (obj == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.MapInterModelResponse()), reader);
+      ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.MapInterModelResponse(), reader);
     return obj;
   }
 
@@ -421,21 +401,17 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::TalneZa.ServerLoadModelMapKnaRequest obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != (object) typeof (global::TalneZa.ServerLoadModelMapKnaRequest))
+    if (obj.GetType() != typeof (global::TalneZa.ServerLoadModelMapKnaRequest))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TalneZa.ServerLoadModelMapKnaRequest), obj.GetType());
     if (obj.userList != null)
     {
-      using (List<long>.Enumerator enumerator = obj.userList.GetEnumerator())
+      foreach (long current in obj.userList)
       {
-        while (enumerator.MoveNext())
-        {
-          long current = enumerator.Current;
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
-          ProtoBuf.ProtoWriter.WriteInt64(current, writer);
-        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(current, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static global::TalneZa.ServerLoadModelMapKnaRequest Read(global::TalneZa.ServerLoadModelMapKnaRequest obj, ProtoBuf.ProtoReader reader)
@@ -446,13 +422,13 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
       if (fieldNumber != 1)
       {
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.ServerLoadModelMapKnaRequest()), reader);
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.ServerLoadModelMapKnaRequest(), reader);
+        reader.AppendExtensionData(obj);
       }
       else
       {
         if (obj == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.ServerLoadModelMapKnaRequest()), reader);
+          ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.ServerLoadModelMapKnaRequest(), reader);
         List<long> userList = obj.userList;
         if (userList == null)
           userList = new List<long>();
@@ -480,7 +456,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
       }
     }
     if (obj == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::TalneZa.ServerLoadModelMapKnaRequest()), reader);
+      ProtoBuf.ProtoReader.NoteObject(obj = new global::TalneZa.ServerLoadModelMapKnaRequest(), reader);
     return obj;
   }
 
@@ -732,7 +708,7 @@ public sealed partial class TalneZaSerializer : ProtoBuf.Meta.TypeModel
       // A value with no case here, such as an integer cast to MsgType, throws instead of writing
       // an unmapped number.
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
+        ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
         break;
     }
   }
