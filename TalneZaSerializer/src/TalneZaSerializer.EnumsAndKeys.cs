@@ -7,7 +7,7 @@ public sealed partial class TalneZaSerializer: TypeModel
 {
   /// <summary>
   /// This reads a MsgType as a plain Int32 varint. The first parameter only selects this overload
-  /// and is never read. Only the listed numbers are accepted: 50004 comes back as (MsgType)50004,
+  /// and is never read. Only the listed numbers are accepted: 50004 comes back as MSG_LOGOUT_REQ,
   /// while a gap such as 50003, a negative number or 0 throws. A new MsgType member needs its own
   /// case here, or incoming messages of that type fail to read.
   /// </summary>
@@ -19,386 +19,386 @@ public sealed partial class TalneZaSerializer: TypeModel
     int num = source.ReadInt32();
     switch(num)
     {
-      // Each case returns the same number it read. The switch does not translate values; it only
-      // rejects numbers outside the known set.
+      // Each case returns the member whose number it read. The switch does not translate values;
+      // it only rejects numbers outside the known set.
       case  40001:
       {
-        result = (TalneZa.MsgType)40001;
+        result = MsgType.MSG_HEARTBEAT_REQ;
         break;
       }
       case  50001:
       {
-        result = (TalneZa.MsgType)50001;
+        result = MsgType.MSG_LOGIN_REQ;
         break;
       }
       case  50002:
       {
-        result = (TalneZa.MsgType)50002;
+        result = MsgType.MSG_CHAT_REQ;
         break;
       }
       case  50004:
       {
-        result = (TalneZa.MsgType)50004;
+        result = MsgType.MSG_LOGOUT_REQ;
         break;
       }
       case  50005:
       {
-        result = (TalneZa.MsgType)50005;
+        result = MsgType.MSG_MAP_ENTER_REQ;
         break;
       }
       case  50007:
       {
-        result = (TalneZa.MsgType)50007;
+        result = MsgType.MSG_MAP_SYNCHRONIZE_REQ;
         break;
       }
       case  50008:
       {
-        result = (TalneZa.MsgType)50008;
+        result = MsgType.MSG_MAP_EXIT_REQ;
         break;
       }
       case  50009:
       {
-        result = (TalneZa.MsgType)50009;
+        result = MsgType.MSG_MERGE_FURN_SING_REQ;
         break;
       }
       case  50010:
       {
-        result = (TalneZa.MsgType)50010;
+        result = MsgType.MSG_MERGE_FURN_MORE_REQ;
         break;
       }
       case  50013:
       {
-        result = (TalneZa.MsgType)50013;
+        result = MsgType.MSG_BUY_FURNITURE_REQ;
         break;
       }
       case  50014:
       {
-        result = (TalneZa.MsgType)50014;
+        result = MsgType.MSG_MAP_KNAP_UPDATE_REQ;
         break;
       }
       case  50016:
       {
-        result = (TalneZa.MsgType)50016;
+        result = MsgType.MSG_FURINTURE_INTERACTIVE_REQ;
         break;
       }
       case  50017:
       {
-        result = (TalneZa.MsgType)50017;
+        result = MsgType.MSG_GET_LEAVING_MSG_REQ;
         break;
       }
       case  50018:
       {
-        result = (TalneZa.MsgType)50018;
+        result = MsgType.MSG_GET_REPLY_MSG_REQ;
         break;
       }
       case  50019:
       {
-        result = (TalneZa.MsgType)50019;
+        result = MsgType.MSG_GET_VISIT_MSG_REQ;
         break;
       }
       case  50020:
       {
-        result = (TalneZa.MsgType)50020;
+        result = MsgType.MSG_LEAVING_A_MSG_REQ;
         break;
       }
       case  50021:
       {
-        result = (TalneZa.MsgType)50021;
+        result = MsgType.MSG_TOP_LEAVING_MSG_REQ;
         break;
       }
       case  50022:
       {
-        result = (TalneZa.MsgType)50022;
+        result = MsgType.MSG_DEL_LEAVING_MSG_REQ;
         break;
       }
       case  50023:
       {
-        result = (TalneZa.MsgType)50023;
+        result = MsgType.MSG_REPLY_MSG_REQ;
         break;
       }
       case  50024:
       {
-        result = (TalneZa.MsgType)50024;
+        result = MsgType.MSG_ENJOY_LEAVING_MSG_REQ;
         break;
       }
       case  50028:
       {
-        result = (TalneZa.MsgType)50028;
+        result = MsgType.MSG_GET_REPLY_RECORD_REQ;
         break;
       }
       case  50029:
       {
-        result = (TalneZa.MsgType)50029;
+        result = MsgType.MSG_DEL_REPLY_REQ;
         break;
       }
       case  50030:
       {
-        result = (TalneZa.MsgType)50030;
+        result = MsgType.MSG_DEL_REPLY_RECORD_REQ;
         break;
       }
       case  50036:
       {
-        result = (TalneZa.MsgType)50036;
+        result = MsgType.MSG_EVENT_FINISH_REQ;
         break;
       }
       case  50039:
       {
-        result = (TalneZa.MsgType)50039;
+        result = MsgType.MSG_EXPRESSION_REQ;
         break;
       }
       case  50041:
       {
-        result = (TalneZa.MsgType)50041;
+        result = MsgType.MSG_ENTER_MODEL_REQ;
         break;
       }
       case  70001:
       {
-        result = (TalneZa.MsgType)70001;
+        result = MsgType.MSG_UPDATECONFIG_REQ;
         break;
       }
       case  70002:
       {
-        result = (TalneZa.MsgType)70002;
+        result = MsgType.MSG_REGISTER_REQ;
         break;
       }
       case  70003:
       {
-        result = (TalneZa.MsgType)70003;
+        result = MsgType.MSG_ROLEBASE_SAVE_REQ;
         break;
       }
       case  70004:
       {
-        result = (TalneZa.MsgType)70004;
+        result = MsgType.MSG_MAP_KNAPSACK_SAVE_REQ;
         break;
       }
       case  70006:
       {
-        result = (TalneZa.MsgType)70006;
+        result = MsgType.MSG_VISIT_RECORD_SAVE_REQ;
         break;
       }
       case  75001:
       {
-        result = (TalneZa.MsgType)75001;
+        result = MsgType.MSG_UPDATECONFIG_RES;
         break;
       }
       case  75006:
       {
-        result = (TalneZa.MsgType)75006;
+        result = MsgType.MSG_OBTAIN_FURNITURE_REQ;
         break;
       }
       case  75008:
       {
-        result = (TalneZa.MsgType)75008;
+        result = MsgType.MSG_COIN_NEED_UPDATE_RES;
         break;
       }
       case  75009:
       {
-        result = (TalneZa.MsgType)75009;
+        result = MsgType.MSG_EVENT_SAVE_REQ;
         break;
       }
       case  75010:
       {
-        result = (TalneZa.MsgType)75010;
+        result = MsgType.MSG_ACHIEVE_UPDATE_REQ;
         break;
       }
       case  75011:
       {
-        result = (TalneZa.MsgType)75011;
+        result = MsgType.MSG_REGISTER_ACCESS_REQ;
         break;
       }
       case  75012:
       {
-        result = (TalneZa.MsgType)75012;
+        result = MsgType.MSG_LOAD_MODEL_MAPKNA_REQ;
         break;
       }
       case  75013:
       {
-        result = (TalneZa.MsgType)75013;
+        result = MsgType.MSG_LOAD_MODEL_MAPKNA_RES;
         break;
       }
       case  80001:
       {
-        result = (TalneZa.MsgType)80001;
+        result = MsgType.MSG_LOGIN_RES;
         break;
       }
       case  80002:
       {
-        result = (TalneZa.MsgType)80002;
+        result = MsgType.MSG_CHAT_RES;
         break;
       }
       case  80003:
       {
-        result = (TalneZa.MsgType)80003;
+        result = MsgType.MSG_ERROR_RES;
         break;
       }
       case  80004:
       {
-        result = (TalneZa.MsgType)80004;
+        result = MsgType.MSG_LOGOUT_RES;
         break;
       }
       case  80005:
       {
-        result = (TalneZa.MsgType)80005;
+        result = MsgType.MSG_MAP_ALL_COORDINATE_RES;
         break;
       }
       case  80006:
       {
-        result = (TalneZa.MsgType)80006;
+        result = MsgType.MSG_MAP_ENTER_RES;
         break;
       }
       case  80007:
       {
-        result = (TalneZa.MsgType)80007;
+        result = MsgType.MSG_MAP_SYNCHRONIZE_RES;
         break;
       }
       case  80008:
       {
-        result = (TalneZa.MsgType)80008;
+        result = MsgType.MSG_MAP_EXIT_RES;
         break;
       }
       case  80011:
       {
-        result = (TalneZa.MsgType)80011;
+        result = MsgType.MSG_PROP_UPDATE_SINGLE_RES;
         break;
       }
       case  80012:
       {
-        result = (TalneZa.MsgType)80012;
+        result = MsgType.MSG_PROP_UPDATE_MORE_RES;
         break;
       }
       case  80014:
       {
-        result = (TalneZa.MsgType)80014;
+        result = MsgType.MSG_MAP_KNAP_UPDATE_RES;
         break;
       }
       case  80015:
       {
-        result = (TalneZa.MsgType)80015;
+        result = MsgType.MSG_MAP_KANPSACK_RES;
         break;
       }
       case  80016:
       {
-        result = (TalneZa.MsgType)80016;
+        result = MsgType.MSG_FURINTURE_INTERACTIVE_RES;
         break;
       }
       case  80017:
       {
-        result = (TalneZa.MsgType)80017;
+        result = MsgType.MSG_GET_LEAVING_MSG_RES;
         break;
       }
       case  80018:
       {
-        result = (TalneZa.MsgType)80018;
+        result = MsgType.MSG_GET_REPLY_MSG_RES;
         break;
       }
       case  80019:
       {
-        result = (TalneZa.MsgType)80019;
+        result = MsgType.MSG_GET_VISIT_MSG_RES;
         break;
       }
       case  80020:
       {
-        result = (TalneZa.MsgType)80020;
+        result = MsgType.MSG_LEAVING_A_MSG_RES;
         break;
       }
       case  80021:
       {
-        result = (TalneZa.MsgType)80021;
+        result = MsgType.MSG_TOP_LEAVING_MSG_RES;
         break;
       }
       case  80022:
       {
-        result = (TalneZa.MsgType)80022;
+        result = MsgType.MSG_DEL_LEAVING_MSG_RES;
         break;
       }
       case  80023:
       {
-        result = (TalneZa.MsgType)80023;
+        result = MsgType.MSG_REPLY_MSG_RES;
         break;
       }
       case  80024:
       {
-        result = (TalneZa.MsgType)80024;
+        result = MsgType.MSG_ENJOY_LEAVING_MSG_RES;
         break;
       }
       case  80025:
       {
-        result = (TalneZa.MsgType)80025;
+        result = MsgType.MSG_REPLY_RECORD_REMIND_RES;
         break;
       }
       case  80026:
       {
-        result = (TalneZa.MsgType)80026;
+        result = MsgType.MSG_LEAVING_MSG_REMIND_RES;
         break;
       }
       case  80028:
       {
-        result = (TalneZa.MsgType)80028;
+        result = MsgType.MSG_GET_REPLY_RECORD_RES;
         break;
       }
       case  80029:
       {
-        result = (TalneZa.MsgType)80029;
+        result = MsgType.MSG_DEL_REPLY_RES;
         break;
       }
       case  80030:
       {
-        result = (TalneZa.MsgType)80030;
+        result = MsgType.MSG_DEL_REPLY_RECORD_RES;
         break;
       }
       case  80031:
       {
-        result = (TalneZa.MsgType)80031;
+        result = MsgType.MSG_REPLY_MSG_REMIND_RES;
         break;
       }
       case  80032:
       {
-        result = (TalneZa.MsgType)80032;
+        result = MsgType.MSG_LIKED_REMIND_RES;
         break;
       }
       case  80033:
       {
-        result = (TalneZa.MsgType)80033;
+        result = MsgType.MSG_DEL_REPLY_MSG_REMIND_RES;
         break;
       }
       case  80034:
       {
-        result = (TalneZa.MsgType)80034;
+        result = MsgType.MSG_DEL_LEAVING_MSG_REMIND_RES;
         break;
       }
       case  80035:
       {
-        result = (TalneZa.MsgType)80035;
+        result = MsgType.MSG_MAP_ENTER_SUCCESS_RES;
         break;
       }
       case  80036:
       {
-        result = (TalneZa.MsgType)80036;
+        result = MsgType.MSG_EVENT_FINISH_TIMES_RES;
         break;
       }
       case  80037:
       {
-        result = (TalneZa.MsgType)80037;
+        result = MsgType.MSG_PUSH_INFORM_RES;
         break;
       }
       case  80038:
       {
-        result = (TalneZa.MsgType)80038;
+        result = MsgType.MSG_EVENT_FINISH_REWARDS_RES;
         break;
       }
       case  80039:
       {
-        result = (TalneZa.MsgType)80039;
+        result = MsgType.MSG_EXPRESSION_RES;
         break;
       }
       case  80040:
       {
-        result = (TalneZa.MsgType)80040;
+        result = MsgType.MSG_SYSCHRONIZE_BROAD_RES;
         break;
       }
       case  80041:
       {
-        result = (TalneZa.MsgType)80041;
+        result = MsgType.MSG_ENTER_MODEL_RES;
         break;
       }
       default:
@@ -1308,15 +1308,15 @@ public sealed partial class TalneZaSerializer: TypeModel
       {
         // Keys 76, 77 and 78 have to match the Serialize cases for MsgType, ChatChannel and
         // UpdateType.
-        return _76(value, source);
+        return ReadMsgType(value, source);
       }
       case  77:
       {
-        return _77(value, source);
+        return ReadChatChannel(value, source);
       }
       case  78:
       {
-        return _78(value, source);
+        return ReadUpdateType(value, source);
       }
       default:
       {
@@ -1331,7 +1331,7 @@ public sealed partial class TalneZaSerializer: TypeModel
     /// null box is replaced by default because casting null to an enum throws
     /// NullReferenceException. This is what protobuf-net passes when there is no prior value.
     /// </summary>
-    internal static object _76(object obj, ProtoReader source) => (obj == null) ? Read(default(TalneZa.MsgType), source) : Read((TalneZa.MsgType)obj, source);
-    internal static object _77(object obj, ProtoReader source) => (obj == null) ? Read(default(TalneZa.ChatChannel), source) : Read((TalneZa.ChatChannel)obj, source);
-    internal static object _78(object obj, ProtoReader source) => (obj == null) ? Read(default(TalneZa.UpdateType), source) : Read((TalneZa.UpdateType)obj, source);
+    internal static object ReadMsgType(object obj, ProtoReader source) => (obj == null) ? Read(default(TalneZa.MsgType), source) : Read((TalneZa.MsgType)obj, source);
+    internal static object ReadChatChannel(object obj, ProtoReader source) => (obj == null) ? Read(default(TalneZa.ChatChannel), source) : Read((TalneZa.ChatChannel)obj, source);
+    internal static object ReadUpdateType(object obj, ProtoReader source) => (obj == null) ? Read(default(TalneZa.UpdateType), source) : Read((TalneZa.UpdateType)obj, source);
 }
