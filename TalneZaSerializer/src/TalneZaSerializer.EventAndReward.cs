@@ -44,7 +44,6 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 			// wins.
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				int val;
 				switch (num)
 				{
 				case 1:
@@ -60,8 +59,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 					// Without it a value written as -1 would come back as 1, and 1 would come back
 					// as 2.
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.id = val;
+					value.id = source.ReadInt32();
 					break;
 				case 2:
 					if (value == null)
@@ -71,8 +69,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.itemId = val;
+					value.itemId = source.ReadInt32();
 					break;
 				default:
 				{
@@ -121,7 +118,6 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				int val;
 				switch (num)
 				{
 				case 1:
@@ -132,8 +128,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.id = val;
+					value.id = source.ReadInt32();
 					break;
 				case 2:
 					if (value == null)
@@ -143,8 +138,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.times = val;
+					value.times = source.ReadInt32();
 					break;
 				default:
 				{
@@ -201,7 +195,6 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				int val;
 				switch (num)
 				{
 				case 1:
@@ -212,8 +205,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.itemId = val;
+					value.itemId = source.ReadInt32();
 					break;
 				case 2:
 					if (value == null)
@@ -223,8 +215,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.itemNum = val;
+					value.itemNum = source.ReadInt32();
 					break;
 				case 3:
 					if (value == null)
@@ -234,8 +225,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.coinId = val;
+					value.coinId = source.ReadInt32();
 					break;
 				case 4:
 					if (value == null)
@@ -245,8 +235,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.coinNum = val;
+					value.coinNum = source.ReadInt32();
 					break;
 				default:
 				{
@@ -399,7 +388,6 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				int val;
 				switch (num)
 				{
 				case 1:
@@ -410,8 +398,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.gold = val;
+					value.gold = source.ReadInt32();
 					break;
 				case 2:
 					if (value == null)
@@ -421,8 +408,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.gem = val;
+					value.gem = source.ReadInt32();
 					break;
 				case 3:
 					if (value == null)
@@ -432,8 +418,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.coin = val;
+					value.coin = source.ReadInt32();
 					break;
 				case 4:
 					if (value == null)
@@ -443,8 +428,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.charm = val;
+					value.charm = source.ReadInt32();
 					break;
 				default:
 				{
@@ -495,7 +479,6 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				int val;
 				switch (num)
 				{
 				case 1:
@@ -506,8 +489,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.itemId = val;
+					value.itemId = source.ReadInt32();
 					break;
 				case 2:
 					if (value == null)
@@ -517,8 +499,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.itemNum = val;
+					value.itemNum = source.ReadInt32();
 					break;
 				case 3:
 					if (value == null)
@@ -528,8 +509,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.id = val;
+					value.id = source.ReadInt32();
 					break;
 				default:
 				{
@@ -621,8 +601,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					int val = source.ReadInt32();
-					value.id = val;
+					value.id = source.ReadInt32();
 					break;
 				}
 				default:
@@ -676,8 +655,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					int val = source.ReadInt32();
-					value.expressionId = val;
+					value.expressionId = source.ReadInt32();
 					break;
 				}
 				default:
@@ -735,8 +713,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					int val = source.ReadInt32();
-					value.expressionId = val;
+					value.expressionId = source.ReadInt32();
 					break;
 				}
 				case 2:
@@ -749,8 +726,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					// ReadInt64 under the same hint decodes the zigzag form written above.
-					long val = source.ReadInt64();
-					value.sourceId = val;
+					value.sourceId = source.ReadInt64();
 					break;
 				}
 				default:
@@ -802,7 +778,6 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
-				int val;
 				switch (num)
 				{
 				case 1:
@@ -813,8 +788,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.mergeFurni = val;
+					value.mergeFurni = source.ReadInt32();
 					break;
 				case 2:
 					if (value == null)
@@ -824,8 +798,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					val = source.ReadInt32();
-					value.furnitureTotal = val;
+					value.furnitureTotal = source.ReadInt32();
 					break;
 				default:
 				{
@@ -888,8 +861,7 @@ public sealed partial class TalneZaSerializer : global::ProtoBuf.Meta.TypeModel
 						value = instance;
 					}
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
-					long val = source.ReadInt64();
-					value.userId = val;
+					value.userId = source.ReadInt64();
 					break;
 				}
 				case 2:
