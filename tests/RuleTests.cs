@@ -9,7 +9,7 @@ using TalneZa;
 using Xunit;
 
 /// <summary>
-/// The rules that every job rests on.
+/// The wire rules that every message rests on.
 /// </summary>
 public class RuleTests
 {

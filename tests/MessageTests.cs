@@ -4,9 +4,9 @@ using TalneZa;
 using Xunit;
 
 /// <summary>
-/// One test a job: its main messages, written with members set and read back.
+/// Each family of messages, written with members set and read back.
 /// </summary>
-public class JobTests
+public class MessageTests
 {
     [Fact]
     public void Envelope_carries_the_type_the_sender_and_a_payload()
